@@ -85,7 +85,7 @@ namespace Com.Zenteza.Warren.Error {
 			return __this.ErrorCode;
 		}
 
-		public virtual int ErrorCode {
+		public virtual unsafe int ErrorCode {
 			[Register ("getErrorCode", "()I", "GetGetErrorCodeHandler")]
 			get {
 				// Calls into Java on every read; the value is not cached.

@@ -314,7 +314,7 @@ namespace Java.Interop {
 			if (wrapper == null) {
 				var reg = target.GetCustomAttribute<RegisterAttribute> (false);
 				wrapper = target.Assembly.GetType (target.FullName + "Invoker")
-					?? (reg?.Connector is { Length: > 0 } c ? Type.GetType (c) ?? target.Assembly.GetType (c) : null);
+					?? (reg?.Connector is { Length: > 0 } c ? target.Assembly.GetType (c.Replace ('/', '+')) : null);
 			}
 			if (wrapper == null)
 				throw new InvalidCastException ($"No managed type for {ClassName (o)} as {target}");
