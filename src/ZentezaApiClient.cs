@@ -249,7 +249,7 @@ namespace Com.Zenteza.Warren {
 			__this.SetDefaultIdFallbackDisabled (disabled);
 		}
 #pragma warning restore 0169
-		public virtual bool OmEnabled {
+		public virtual unsafe bool OmEnabled {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.warren']/class[@name='ZentezaApiClient']/method[@name='getOmEnabled' and count(parameter)=0]"
 			[Register ("getOmEnabled", "()Z", "GetGetOmEnabledHandler")]
 			get {
@@ -471,6 +471,11 @@ namespace Com.Zenteza.Warren {
 			private ConnectionTypeDetailConsts ()
 			{
 			}
+		}
+
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.zenteza.warren']/interface[@name='ZentezaApiClient.ConnectionTypeDetail']"
+		[global::Android.Runtime.Register ("com/zenteza/warren/ZentezaApiClient$ConnectionTypeDetail", "", "Com.Zenteza.Warren.ZentezaApiClient/IConnectionTypeDetailInvoker")]
+		public partial interface IConnectionTypeDetail : global::Java.Lang.Annotation.IAnnotation {
 		}
 
 		/// <summary>

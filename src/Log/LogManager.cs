@@ -140,7 +140,7 @@ namespace Com.Zenteza.Warren.Log {
 		/// <summary>
 		/// Read-only here; no Java setter is bound for this flag.
 		/// </summary>
-		public virtual bool IsCrashReportEnabled {
+		public virtual unsafe bool IsCrashReportEnabled {
 			[Register ("isCrashReportEnabled", "()Z", "GetIsCrashReportEnabledHandler")]
 			get {
 				return _members.InstanceMethods.InvokeVirtualBooleanMethod ("isCrashReportEnabled.()Z", this, null);
@@ -313,7 +313,7 @@ namespace Com.Zenteza.Warren.Log {
 		}
 
 		[Register ("sendSdkLogs", "()V", "GetSendSdkLogsHandler")]
-		public virtual void SendSdkLogs ()
+		public virtual unsafe void SendSdkLogs ()
 		{
 			_members.InstanceMethods.InvokeVirtualVoidMethod ("sendSdkLogs.()V", this, null);
 		}
