@@ -81,7 +81,7 @@ namespace Java.Interop {
 
 		// The object table
 
-		internal static IntPtr Handle (object? o)
+		public static IntPtr Handle (object? o)
 		{
 			if (o == null)
 				return IntPtr.Zero;
@@ -95,7 +95,7 @@ namespace Java.Interop {
 			}
 		}
 
-		internal static object? Get (IntPtr handle)
+		public static object? Get (IntPtr handle)
 		{
 			lock (gate) {
 				var id = (long) handle;
@@ -137,7 +137,7 @@ namespace Java.Interop {
 
 		// Classes
 
-		internal static IntPtr FindClass (string name)
+		public static IntPtr FindClass (string name)
 		{
 			lock (gate) {
 				if (!classes.TryGetValue (name, out var c))
@@ -170,7 +170,7 @@ namespace Java.Interop {
 		}
 
 		/// <summary>The JNI name of a Java object's class.</summary>
-		internal static string ClassName (object o)
+		public static string ClassName (object o)
 		{
 			switch (o) {
 			case java.lang.Class: return "java/lang/Class";
