@@ -1,0 +1,137 @@
+using System;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using Android.Content;
+using Android.Runtime;
+using Com.Zenteza.Warren.Model;
+using Com.Zenteza.Warren.Persistence;
+using Java.Interop;
+using Xunit;
+
+namespace DraleRel.Tests {
+	public class PersistenceTests {
+		sealed class AppDesigner : Java.Lang.Object, IDesigner { }
+
+		sealed class SaveCallback : Java.Lang.Object, Repository.ISaveCallback {
+			public readonly TaskCompletionSource<Java.Lang.Exception?> Done = new TaskCompletionSource<Java.Lang.Exception?> ();
+			public void OnSaved () => Done.TrySetResult (null);
+			public void OnError (Java.Lang.Exception e) => Done.TrySetResult (e);
+		}
+
+		sealed class LoadCallback : Java.Lang.Object, Repository.ILoadCallback {
+			public readonly TaskCompletionSource<Java.Lang.Object?> Done = new TaskCompletionSource<Java.Lang.Object?> ();
+			public void OnLoaded (Java.Lang.Object? item) => Done.TrySetResult (item);
+		}
+
+		static Repository NewRepository ()
+		{
+			JavaVM.Start ();
+			var executor = JavaVM.Wrap<Java.Util.Concurrent.IExecutorService> (new java.util.concurrent.ThreadPoolExecutor ());
+			var repository = new Repository (Android.App.Application.Context, new AppDesigner (), executor, executor);
+			repository.Init ();
+			return repository;
+		}
+
+		static ContentValues Values (params (string Key, object Value) [] pairs)
+		{
+			var values = new ContentValues ();
+			foreach (var (key, value) in pairs)
+				values.PutObject (key, value);
+			return values;
+		}
+
+		static T Wait<T> (TaskCompletionSource<T> done)
+		{
+			Assert.True (done.Task.Wait (TimeSpan.FromSeconds (10)), "callback not called");
+			return done.Task.Result;
+		}
+
+		static Advertisement Ad (string id, string placementId) => new AdvertisementDBAdapter ().FromContentValues (Values (
+			(AdvertisementDBAdapter.AdvertisementColumns.ColumnIdentifier, id),
+			(AdvertisementDBAdapter.AdvertisementColumns.ColumnPlacementId, placementId)));
+
+		static string [] Ids<T> (FutureResult result, Func<T, ContentValues> values) where T : Java.Lang.Object
+			=> JavaList<T>.FromJniHandle (result.Get ().Handle, JniHandleOwnership.DoNotTransfer)!
+				.Select (x => values (x).GetAsString ("item_id")!).OrderBy (x => x).ToArray ();
+
+		[Fact]
+		public void DbRows_EachAdapterGivesItsValuesBackAndNamesItsTable ()
+		{
+			JavaVM.Start ();
+			var cases = new (IDBAdapter Adapter, string Create, ContentValues Values) [] {
+				(new AdvertisementDBAdapter (), AdvertisementDBAdapter.CreateAdvertisementTableQuery,
+					Values (("item_id", "ad-1"), ("placement_id", "P1"), ("expire_time", 1700000000L), ("state", 1))),
+				(new PlacementDBAdapter (), PlacementDBAdapter.CreatePlacementTableQuery,
+					Values (("item_id", "P1"), ("is_valid", true), ("ad_size", "BANNER"))),
+				(new AdAssetDBAdapter (), AdAssetDBAdapter.CreateAssetTableQuery,
+					Values (("item_id", "asset-1"), ("ad_identifier", "ad-1"), ("local_path", "/tmp/a"), ("file_size", 42))),
+				(new ReportDBAdapter (), ReportDBAdapter.CreateReportTableQuery,
+					Values (("item_id", "r-1"), ("placementId", "P1"), ("appId", "app"), ("status", 0))),
+				(new VisionDataDBAdapter (), VisionDataDBAdapter.CreateVisionTableQuery,
+					Values (("timestamp", 1700000000000L), ("creative", "c"), ("campaign", "k"), ("advertiser", "a"))),
+			};
+			foreach (var (adapter, create, values) in cases) {
+				var table = Regex.Match (create, @"CREATE TABLE IF NOT EXISTS (\w+)").Groups [1].Value;
+				Assert.Equal (table, adapter.TableName ());
+				Assert.Equal (values, adapter.ToContentValues (adapter.FromContentValues (values)));
+			}
+		}
+
+		[Fact]
+		public void Persistence_SavedAdIsLoadedFoundByPlacementAndDeleted ()
+		{
+			var repository = NewRepository ();
+			var ad = Ad ("ad-1", "P1");
+			var saved = new SaveCallback ();
+			repository.Save (ad, saved);
+			Assert.Null (Wait (saved.Done));
+			repository.Save (Ad ("ad-2", "P2"));
+			var adClass = Java.Lang.Class.FromType (typeof (Advertisement));
+
+			Assert.Same (JavaVM.ToJava (ad), JavaVM.ToJava (repository.Load ("ad-1", adClass).Get ()));
+			var loaded = new LoadCallback ();
+			repository.Load ("ad-1", adClass, loaded);
+			Assert.Same (JavaVM.ToJava (ad), JavaVM.ToJava (Wait (loaded.Done)));
+
+			var adapter = new AdvertisementDBAdapter ();
+			Assert.Equal (new [] { "ad-1" }, Ids<Advertisement> (repository.FindAdsForPlacement ("P1"), adapter.ToContentValues));
+
+			repository.Delete (ad);
+			Assert.Null (repository.Load ("ad-1", adClass).Get ());
+			Assert.Equal (new [] { "ad-2" }, Ids<Advertisement> (repository.LoadAll (adClass), adapter.ToContentValues));
+		}
+
+		[Fact]
+		public void Persistence_ValidPlacementsAreTheLastSetAndReportStatesMoveOnlyForTheirPlacementAndApp ()
+		{
+			var repository = NewRepository ();
+			var placements = new PlacementDBAdapter ();
+			var p1 = placements.FromContentValues (Values (("item_id", "P1")));
+			var p2 = placements.FromContentValues (Values (("item_id", "P2")));
+			repository.SetValidPlacements (new [] { p1, p2 });
+			repository.SetValidPlacements (new [] { p2 });
+			Assert.Equal (new [] { "P2" }, Ids<Placement> (repository.LoadValidPlacements (), placements.ToContentValues));
+			Assert.Equal (new [] { "P2" }, JavaList<string>.FromJniHandle (repository.ValidPlacementIds.Get ().Handle, JniHandleOwnership.DoNotTransfer));
+
+			var reports = new ReportDBAdapter ();
+			foreach (var (id, placement, status) in new [] { ("r-1", "P1", 0), ("r-2", "P1", 2), ("r-3", "P2", 0) })
+				repository.Save (reports.FromContentValues (Values (("item_id", id), ("placementId", placement), ("appId", "app"), ("status", status))));
+			repository.UpdateAndSaveReportState ("P1", "app", 0, 1);
+			var states = JavaList<Report>.FromJniHandle (repository.LoadAll (Java.Lang.Class.FromType (typeof (Report))).Get ().Handle, JniHandleOwnership.DoNotTransfer)!
+				.Select (reports.ToContentValues).ToDictionary (v => v.GetAsString ("item_id")!, v => v.GetAsInteger ("status"));
+			Assert.Equal (1, states ["r-1"]);
+			Assert.Equal (2, states ["r-2"]);
+			Assert.Equal (0, states ["r-3"]);
+		}
+
+		[Fact]
+		public void Persistence_SavingAnObjectNoAdapterTakes_ReachesOnError ()
+		{
+			var repository = NewRepository ();
+			var callback = new SaveCallback ();
+			repository.Save (new Java.IO.File ("/tmp"), callback);
+			Assert.IsAssignableFrom<Java.Lang.IllegalArgumentException> (Wait (callback.Done));
+		}
+	}
+}
