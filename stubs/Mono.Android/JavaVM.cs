@@ -408,8 +408,7 @@ namespace Java.Interop {
 		{
 			var args = ParseSignature (sig, out var r);
 			var types = new List<Type> { type };
-			if (type.IsInterface || type.IsAbstract)
-				types.AddRange (type.GetInterfaces ());
+			types.AddRange (type.GetInterfaces ());
 			foreach (var t in types)
 				foreach (var m in t.GetMethods (All))
 					if (m.Name == name && m.IsStatic == isStatic && Matches (m.GetParameters (), m.ReturnType, args, r))
