@@ -3,25 +3,6 @@ using Java.Interop;
 using System;
 namespace Com.Zenteza.Warren.Downloader
 {
-    [global::Android.Runtime.Register("com/zenteza/warren/downloader/AssetDownloadListener", DoNotGenerateAcw = true)]
-    public partial interface IAssetDownloadListener : IJavaObject
-    {
-        /// <summary>
-        /// The Java name, the JNI signature and the handler string must match the Java interface
-        /// and the invoker's static method names exactly. The lookup happens at runtime, so a
-        /// rename on either side breaks the callback binding without a compile error.
-        /// </summary>
-        [Register("onError", "(Lcom/zenteza/warren/downloader/AssetDownloadListener$DownloadError;Lcom/zenteza/warren/downloader/DownloadRequest;)V", "GetOnError_Lcom_zenteza_warren_downloader_AssetDownloadListener_DownloadError_Lcom_zenteza_warren_downloader_DownloadRequest_Handler:Com.Zenteza.Warren.Downloader.IAssetDownloadListenerInvoker, DraleRel")]
-        void OnError(global::Com.Zenteza.Warren.Downloader.AssetDownloadListenerDownloadError p0, global::Com.Zenteza.Warren.Downloader.DownloadRequest p1);
-
-        [Register("onProgress", "(Lcom/zenteza/warren/downloader/AssetDownloadListener$Progress;Lcom/zenteza/warren/downloader/DownloadRequest;)V", "GetOnProgress_Lcom_zenteza_warren_downloader_AssetDownloadListener_Progress_Lcom_zenteza_warren_downloader_DownloadRequest_Handler:Com.Zenteza.Warren.Downloader.IAssetDownloadListenerInvoker, DraleRel")]
-        void OnProgress(global::Com.Zenteza.Warren.Downloader.AssetDownloadListenerProgress p0, global::Com.Zenteza.Warren.Downloader.DownloadRequest p1);
-
-        [Register("onSuccess", "(Ljava/io/File;Lcom/zenteza/warren/downloader/DownloadRequest;)V", "GetOnSuccess_Ljava_io_File_Lcom_zenteza_warren_downloader_DownloadRequest_Handler:Com.Zenteza.Warren.Downloader.IAssetDownloadListenerInvoker, DraleRel")]
-        void OnSuccess(global::Java.IO.File p0, global::Com.Zenteza.Warren.Downloader.DownloadRequest p1);
-
-    }
-
     /// <summary>
     /// Wraps a Java object that implements AssetDownloadListener, so managed code can call it
     /// through the interface.

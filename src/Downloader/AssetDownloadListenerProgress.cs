@@ -297,6 +297,12 @@ namespace Com.Zenteza.Warren.Downloader
             }
         }
 
+        // Metadata.xml XPath interface reference: path="/api/package[@name='com.zenteza.warren.downloader']/interface[@name='AssetDownloadListener.Progress.ProgressStatus']"
+        [Register("com/zenteza/warren/downloader/AssetDownloadListener$Progress$ProgressStatus", "", "Com.Zenteza.Warren.Downloader.AssetDownloadListenerProgress/IProgressStatusInvoker")]
+        public partial interface IProgressStatus : global::Java.Lang.Annotation.IAnnotation
+        {
+        }
+
         /// <java-name>com/zenteza/warren/downloader/AssetDownloadListener$Progress$ProgressStatus</java-name>
         [global::Android.Runtime.Register("com/zenteza/warren/downloader/AssetDownloadListener$Progress$ProgressStatus", DoNotGenerateAcw = true)]
         internal class IProgressStatusInvoker : global::Java.Lang.Object, global::Com.Zenteza.Warren.Downloader.AssetDownloadListenerProgress.IProgressStatus, global::Java.Lang.Annotation.IAnnotation

@@ -650,6 +650,11 @@ namespace Com.Zenteza.Warren.Downloader {
 		}
 
 
+		// Metadata.xml XPath interface reference: path="/api/package[@name='com.zenteza.warren.downloader']/interface[@name='AssetDownloader.NetworkType']"
+		[Register ("com/zenteza/warren/downloader/AssetDownloader$NetworkType", "", "Com.Zenteza.Warren.Downloader.AssetDownloader/INetworkTypeInvoker")]
+		public partial interface INetworkType : global::Java.Lang.Annotation.IAnnotation {
+		}
+
 		[global::Android.Runtime.Register ("com/zenteza/warren/downloader/AssetDownloader$NetworkType", DoNotGenerateAcw=true)]
 		internal class INetworkTypeInvoker : global::Java.Lang.Object, global::Com.Zenteza.Warren.Downloader.AssetDownloader.INetworkType {
 

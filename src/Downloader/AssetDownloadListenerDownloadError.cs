@@ -1,0 +1,33 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Zenteza.Warren.Downloader {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.zenteza.warren.downloader']/class[@name='AssetDownloadListener.DownloadError']"
+	[global::Android.Runtime.Register ("com/zenteza/warren/downloader/AssetDownloadListener$DownloadError", DoNotGenerateAcw=true)]
+	public partial class AssetDownloadListenerDownloadError : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/zenteza/warren/downloader/AssetDownloadListener$DownloadError", typeof (AssetDownloadListenerDownloadError));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected AssetDownloadListenerDownloadError (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+	}
+}
