@@ -106,7 +106,6 @@ namespace com.zenteza.warren.downloader {
 				Cancelled (job, progress);
 				return;
 			}
-			OnProgress (job, progress);
 			Stream from;
 			try {
 				from = Open (request.url, out progress.sizeBytes);
@@ -120,6 +119,7 @@ namespace com.zenteza.warren.downloader {
 			long bytes = 0;
 			try {
 				using (from) {
+					OnProgress (job, progress);
 					Directory.CreateDirectory (Path.GetDirectoryName (Path.GetFullPath (request.path))!);
 					using var to = File.Create (request.path);
 					var buffer = new byte [8192];
