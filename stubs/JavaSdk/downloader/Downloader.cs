@@ -1,5 +1,6 @@
-// Stand-in for the Java side of the downloader interfaces (com.zenteza.warren.downloader):
-// Downloader, its RequestException, DownloaderCache and the listener's Progress and DownloadError.
+// Stand-in for the Java side of the downloader types (com.zenteza.warren.downloader): the
+// Downloader interface and its RequestException, DownloaderCache, the listener's Progress and
+// DownloadError, and DownloadRequest.
 using System;
 
 namespace com.zenteza.warren.downloader {
