@@ -3,4 +3,5 @@
 Java.Interop.JavaVM.Start ();
 Jobs.Utilities ();
 Jobs.Persistence ();
+Jobs.Downloads ();
 Console.WriteLine ("done");
