@@ -176,7 +176,7 @@ namespace Java.Lang {
 		public void Run () => JavaVM.Invoke (JavaVM.Get (Handle)!, "run", "()V");
 	}
 
-	[Register ("java/lang/Comparable", "", "Java.Lang.IComparableInvoker")]
+	[Register ("java/lang/Comparable")]
 	public interface IComparable : IJavaObject {
 		int CompareTo (Object? o);
 	}
@@ -186,7 +186,7 @@ namespace Java.Lang {
 }
 
 namespace Java.Lang.Annotation {
-	[Register ("java/lang/annotation/Annotation", "", "Java.Lang.Annotation.IAnnotationInvoker")]
+	[Register ("java/lang/annotation/Annotation")]
 	public interface IAnnotation : IJavaObject {
 		Java.Lang.Class AnnotationType ();
 		bool Equals (Java.Lang.Object obj);
@@ -196,12 +196,12 @@ namespace Java.Lang.Annotation {
 }
 
 namespace Java.IO {
-	[Register ("java/io/Closeable", "", "Java.IO.ICloseableInvoker")]
+	[Register ("java/io/Closeable")]
 	public interface ICloseable : IJavaObject {
 		void Close ();
 	}
 
-	[Register ("java/io/Serializable", "", "Java.IO.ISerializableInvoker")]
+	[Register ("java/io/Serializable")]
 	public interface ISerializable : IJavaObject { }
 
 	[Register ("java/io/IOException", DoNotGenerateAcw = true)]
