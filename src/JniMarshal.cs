@@ -31,3 +31,5 @@ internal delegate int _JniMarshal_PP_I (IntPtr p0, IntPtr p1);
 internal delegate IntPtr _JniMarshal_PP_L (IntPtr p0, IntPtr p1);
 internal delegate void _JniMarshal_PP_V (IntPtr p0, IntPtr p1);
 internal delegate bool _JniMarshal_PP_Z (IntPtr p0, IntPtr p1);
+internal delegate void _JniMarshal_PPLZZ_V (IntPtr p0, IntPtr p1, IntPtr p2, bool p3, bool p4);
+internal delegate long _JniMarshal_PP_J (IntPtr p0, IntPtr p1);

@@ -126,6 +126,13 @@ namespace Android.Runtime {
 			return JavaVM.Handle (r);
 		}
 
+		public static void CopyArray<T> (T []? src, IntPtr dest)
+		{
+			if (src != null && JavaVM.Get (dest) is Array a)
+				for (int i = 0; i < src.Length && i < a.Length; i++)
+					a.SetValue (JavaVM.ToJava (src [i]), i);
+		}
+
 		public static void CopyArray<T> (IntPtr src, T []? dest)
 		{
 			if (dest == null || JavaVM.Get (src) is not Array a)
@@ -190,6 +197,8 @@ namespace Android.Runtime {
 		{
 			return JavaVM.Get (handle) is IList<object?> l ? new JavaCollection<T> (l) : null;
 		}
+
+		public static IntPtr ToLocalJniHandle (ICollection<T>? items) => items == null ? IntPtr.Zero : JavaVM.Handle (items.Select (i => JavaVM.ToJava (i)).ToList ());
 	}
 
 	/// <summary>A java.util.Map read through its keys' and values' managed types.</summary>
