@@ -2,5 +2,7 @@
 // the library as an app would and prints what came back.
 Java.Interop.JavaVM.Start ();
 Jobs.Utilities ();
+Jobs.Persistence ();
+Jobs.Downloads ();
 Jobs.AdLoading ();
 Console.WriteLine ("done");
