@@ -24,7 +24,7 @@ namespace DraleRel.Tests {
 		{
 			var context = Android.App.Application.Context;
 			var cacheManager = JavaVM.Wrap<CacheManager> (new com.zenteza.warren.persistence.CacheManager (context));
-			var executor = JavaVM.Wrap<Java.Util.Concurrent.IExecutorService> (new java.util.concurrent.ThreadPoolExecutor ());
+			var executor = new Com.Zenteza.Warren.Utility.SDKExecutors ().LoggerExecutor;
 			return new LogManager (context, cacheManager, client, executor);
 		}
 

@@ -1,0 +1,9 @@
+// The host's part: start the in-process Java VM on this (the app's main) thread. Each job then uses
+// the library as an app would and prints what came back.
+Java.Interop.JavaVM.Start ();
+Jobs.Utilities ();
+Jobs.Persistence ();
+Jobs.Downloads ();
+Jobs.AdLoading ();
+Jobs.ApiAndLogs ();
+Console.WriteLine ("done");
