@@ -31,3 +31,5 @@ internal delegate int _JniMarshal_PP_I (IntPtr p0, IntPtr p1);
 internal delegate IntPtr _JniMarshal_PP_L (IntPtr p0, IntPtr p1);
 internal delegate void _JniMarshal_PP_V (IntPtr p0, IntPtr p1);
 internal delegate bool _JniMarshal_PP_Z (IntPtr p0, IntPtr p1);
+internal delegate void _JniMarshal_PPLLLLLLLL_V (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4, IntPtr p5, IntPtr p6, IntPtr p7, IntPtr p8, IntPtr p9);
+internal delegate void _JniMarshal_PPLLLL_V (IntPtr p0, IntPtr p1, IntPtr p2, IntPtr p3, IntPtr p4, IntPtr p5);

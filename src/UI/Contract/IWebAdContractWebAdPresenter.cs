@@ -1,0 +1,72 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Zenteza.Warren.UI.Contract {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.zenteza.warren.ui.contract']/interface[@name='WebAdContract.WebAdPresenter']"
+	[Register ("com/zenteza/warren/ui/contract/WebAdContract$WebAdPresenter", "", "Com.Zenteza.Warren.UI.Contract.IWebAdContractWebAdPresenterInvoker")]
+	public interface IWebAdContractWebAdPresenter : global::Com.Zenteza.Warren.UI.Contract.IAdContractAdvertisementPresenter {
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.zenteza.warren.ui.contract']/interface[@name='WebAdContract.WebAdPresenter']/method[@name='setAdVisibility' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setAdVisibility", "(Z)V", "GetSetAdVisibility_ZHandler:Com.Zenteza.Warren.UI.Contract.IWebAdContractWebAdPresenterInvoker, DraleRel")]
+		void SetAdVisibility (bool p0);
+
+	}
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.zenteza.warren.ui.contract']/interface[@name='WebAdContract.WebAdView']"
+	[Register ("com/zenteza/warren/ui/contract/WebAdContract$WebAdView", "", "Com.Zenteza.Warren.UI.Contract.IWebAdContractWebAdViewInvoker")]
+	public interface IWebAdContractWebAdView : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+	}
+
+	[global::Android.Runtime.Register ("com/zenteza/warren/ui/contract/WebAdContract$WebAdView", DoNotGenerateAcw=true)]
+	internal class IWebAdContractWebAdViewInvoker : global::Java.Lang.Object, global::Com.Zenteza.Warren.UI.Contract.IWebAdContractWebAdView {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/zenteza/warren/ui/contract/WebAdContract$WebAdView", typeof (IWebAdContractWebAdViewInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Com.Zenteza.Warren.UI.Contract.IWebAdContractWebAdView GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Zenteza.Warren.UI.Contract.IWebAdContractWebAdView> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.zenteza.warren.ui.contract.WebAdContract.WebAdView"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IWebAdContractWebAdViewInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+	}
+}

@@ -1,0 +1,28 @@
+using System;
+
+namespace Com.Zenteza.Warren.UI.Contract {
+	public class NextEventArgs : global::System.EventArgs {
+
+		public NextEventArgs (string p0, string p1, string p2)
+		{
+			this.p0 = p0;
+			this.p1 = p1;
+			this.p2 = p2;
+		}
+
+		string p0;
+		public string P0 {
+			get { return p0; }
+		}
+
+		string p1;
+		public string P1 {
+			get { return p1; }
+		}
+
+		string p2;
+		public string P2 {
+			get { return p2; }
+		}
+	}
+}

@@ -1,0 +1,62 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Zenteza.Warren.UI.State {
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.zenteza.warren.ui.state']/interface[@name='OptionsState']"
+	[Register ("com/zenteza/warren/ui/state/OptionsState", "", "Com.Zenteza.Warren.UI.State.IOptionsStateInvoker")]
+	public interface IOptionsState : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+	}
+
+	[global::Android.Runtime.Register ("com/zenteza/warren/ui/state/OptionsState", DoNotGenerateAcw=true)]
+	internal class IOptionsStateInvoker : global::Java.Lang.Object, global::Com.Zenteza.Warren.UI.State.IOptionsState {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/zenteza/warren/ui/state/OptionsState", typeof (IOptionsStateInvoker));
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static global::Com.Zenteza.Warren.UI.State.IOptionsState GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Zenteza.Warren.UI.State.IOptionsState> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.zenteza.warren.ui.state.OptionsState"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IOptionsStateInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (((global::Java.Lang.Object) this).Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+	}
+}
