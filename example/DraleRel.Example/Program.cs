@@ -2,4 +2,5 @@
 // the library as an app would and prints what came back.
 Java.Interop.JavaVM.Start ();
 Jobs.Utilities ();
+Jobs.Presentation ();
 Console.WriteLine ("done");

@@ -40,7 +40,7 @@ namespace DraleRel.Tests {
 			protected override bool CanRotate () { Asked++; return false; }
 		}
 
-		sealed class FullScreen : Java.Lang.Object, IPresentationFactoryFullScreenCallback {
+		sealed class Answer : Java.Lang.Object, IPresentationFactoryFullScreenCallback, IPresentationFactoryViewCallback {
 			public Pair? Pair;
 			public ZentezaException? Error;
 			public void OnResult (Pair p0, ZentezaException p1) { Pair = p0; Error = p1; }
@@ -111,11 +111,14 @@ namespace DraleRel.Tests {
 			Assert.Equal (new [] { "start@P1" }, activityEvents);
 
 			var presentations = JavaVM.Wrap<IPresentationFactory> (factory)!;
-			var callback = new FullScreen ();
+			var callback = new Answer ();
 			presentations.GetFullScreenPresentation (Android.App.Application.Context, "P1", null, null, null, null, null, callback);
 			Assert.Null (callback.Error);
 			Assert.IsType<LocalAdPresenter> (callback.Pair!.First);
 			Assert.NotNull (callback.Pair.Second.JavaCast<ILocalAdContractLocalView> ());
+			var view = new Answer ();
+			presentations.GetNativeViewPresentation ("P1", new AdConfig (), null, view);
+			Assert.IsType<LocalAdPresenter> (view.Pair!.First);
 		}
 
 		[Fact]
@@ -131,7 +134,7 @@ namespace DraleRel.Tests {
 			Assert.Equal (new [] { "404 on index.html@P1", "bad codec@P1", "web view renderer crashed@P1" }, errors);
 
 			var factory = new com.zenteza.warren.AdPresentationFactory ((com.zenteza.warren.persistence.Repository) JavaVM.ToJava (repository)!, null);
-			var callback = new FullScreen ();
+			var callback = new Answer ();
 			JavaVM.Wrap<IPresentationFactory> (factory)!.GetFullScreenPresentation (Android.App.Application.Context, "nowhere", null, null, null, null, null, callback);
 			Assert.Null (callback.Pair);
 			Assert.Contains ("nowhere", callback.Error!.Message);
