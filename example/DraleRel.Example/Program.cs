@@ -5,5 +5,6 @@ Jobs.Utilities ();
 Jobs.Persistence ();
 Jobs.Downloads ();
 Jobs.AdLoading ();
+Jobs.Presentation ();
 Jobs.ApiAndLogs ();
 Console.WriteLine ("done");
