@@ -47,11 +47,11 @@ namespace java.util.concurrent {
 
 	public interface ExecutorService : Executor { }
 
-	/// <summary>Runs each runnable on a .NET thread-pool thread.</summary>
+	/// <summary>Runs each runnable on a thread of its own.</summary>
 	public class ThreadPoolExecutor : ExecutorService {
 		public void execute (object runnable)
 		{
-			System.Threading.Tasks.Task.Run (() => Java.Interop.JavaVM.Invoke (runnable, "run", "()V"));
+			new System.Threading.Thread (() => Java.Interop.JavaVM.Invoke (runnable, "run", "()V")) { IsBackground = true }.Start ();
 		}
 	}
 }
