@@ -134,7 +134,7 @@ namespace Java.Interop {
 		internal JniInstanceFields (JniPeerMembers members) { this.members = members; }
 
 		object? Get (string key, IJavaPeerable self) => JavaVM.GetField (self.PeerReference.Handle, key, false);
-		void Set (string key, IJavaPeerable self, object? value) => JavaVM.SetField (self.PeerReference.Handle, key, false, _ => value);
+		void Set (string key, IJavaPeerable self, object? value) => JavaVM.SetField (self.PeerReference.Handle, key, false, value);
 
 		public int GetInt32Value (string key, IJavaPeerable self) => Convert.ToInt32 (Get (key, self));
 		public long GetInt64Value (string key, IJavaPeerable self) => Convert.ToInt64 (Get (key, self));
@@ -153,7 +153,7 @@ namespace Java.Interop {
 		internal JniStaticFields (JniPeerMembers members) { this.members = members; }
 
 		object? Get (string key) => JavaVM.GetField (members.Class, key, true);
-		void Set (string key, object? value) => JavaVM.SetField (members.Class, key, true, _ => value);
+		void Set (string key, object? value) => JavaVM.SetField (members.Class, key, true, value);
 
 		public int GetInt32Value (string key) => Convert.ToInt32 (Get (key));
 		public long GetInt64Value (string key) => Convert.ToInt64 (Get (key));

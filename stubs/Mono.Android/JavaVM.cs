@@ -554,7 +554,8 @@ namespace Java.Interop {
 				return methods [(int) (long) id];
 		}
 
-		internal static object? GetField (IntPtr self, string key, bool isStatic)
+		/// <summary>The Java-side field (or property) a key "name.desc" names, and the object it is read on.</summary>
+		static (MemberInfo Member, object? On) Field (IntPtr self, string key, bool isStatic)
 		{
 			var (name, desc) = SplitKey (key);
 			var target = Get (self) ?? throw Fail (new java.lang.NullPointerException (name));
@@ -562,27 +563,23 @@ namespace Java.Interop {
 			var f = type == null ? null : FindField (type, name, desc, isStatic);
 			if (f == null)
 				throw Fail (new java.lang.NoSuchFieldError ($"{name}:{desc}"));
-			var on = isStatic ? null : target;
-			return Run (() => f.Value.Member is FieldInfo fi ? fi.GetValue (on) : ((PropertyInfo) f.Value.Member).GetValue (on));
+			return (f.Value.Member, isStatic ? null : target);
 		}
 
-		internal static void SetField (IntPtr self, string key, bool isStatic, Func<string, object?> value)
+		internal static object? GetField (IntPtr self, string key, bool isStatic)
 		{
-			var (name, desc) = SplitKey (key);
-			var target = Get (self) ?? throw Fail (new java.lang.NullPointerException (name));
-			var type = isStatic ? ((java.lang.Class) target).JavaType : target.GetType ();
-			var f = type == null ? null : FindField (type, name, desc, isStatic);
-			if (f == null)
-				throw Fail (new java.lang.NoSuchFieldError ($"{name}:{desc}"));
-			var on = isStatic ? null : target;
-			var v = value (desc);
+			var (m, on) = Field (self, key, isStatic);
+			return Run (() => m is FieldInfo fi ? fi.GetValue (on) : ((PropertyInfo) m).GetValue (on));
+		}
+
+		internal static void SetField (IntPtr self, string key, bool isStatic, object? value)
+		{
+			var (m, on) = Field (self, key, isStatic);
 			Run (() => {
-				if (f.Value.Member is FieldInfo fi) fi.SetValue (on, v); else ((PropertyInfo) f.Value.Member).SetValue (on, v);
+				if (m is FieldInfo fi) fi.SetValue (on, value); else ((PropertyInfo) m).SetValue (on, value);
 				return null;
 			});
 		}
-
-		internal static object? DecodeValue (string desc, IntPtr l, long j) => DecodeOne (desc, l, j);
 
 		/// <summary>Allocates the Java object of a managed type's Java class, or a slot for a peer that is its own Java object.</summary>
 		internal static IntPtr Allocate (Type managedType)
