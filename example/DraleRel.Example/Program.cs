@@ -4,4 +4,5 @@ Java.Interop.JavaVM.Start ();
 Jobs.Utilities ();
 Jobs.Persistence ();
 Jobs.Downloads ();
+Jobs.AdLoading ();
 Console.WriteLine ("done");
