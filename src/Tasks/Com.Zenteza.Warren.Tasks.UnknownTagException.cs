@@ -42,7 +42,7 @@ namespace Com.Zenteza.Warren.Tasks {
 			const string __id = "(Ljava/lang/String;)V";
 			// A non-zero handle means the Java peer already exists, so no second Java exception
 			// object is created.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Throwable) this).Handle != IntPtr.Zero)
 				return;
 
 			// The message becomes a local Java string. It is deleted in finally whether
