@@ -5,4 +5,5 @@ Jobs.Utilities ();
 Jobs.Persistence ();
 Jobs.Downloads ();
 Jobs.AdLoading ();
+Jobs.ApiAndLogs ();
 Console.WriteLine ("done");
