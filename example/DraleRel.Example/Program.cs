@@ -6,4 +6,5 @@ Jobs.Persistence ();
 Jobs.Downloads ();
 Jobs.AdLoading ();
 Jobs.ApiAndLogs ();
+Jobs.BackgroundJobs ();
 Console.WriteLine ("done");

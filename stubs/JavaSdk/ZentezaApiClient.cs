@@ -75,6 +75,12 @@ namespace com.zenteza.warren {
 			return send (HttpMethod.Post, new Uri (baseUrl, "logs").ToString (), JsonSerializer.Serialize (entries));
 		}
 
+		/// <summary>Posts one ad report (its column values) to the back end (SendReportsJob).</summary>
+		public Response reportAd (Dictionary<string, object> report)
+		{
+			return send (HttpMethod.Post, new Uri (baseUrl, "report_ad").ToString (), JsonSerializer.Serialize (report));
+		}
+
 		public bool getOmEnabled () => omEnabled;
 		public bool? isGooglePlayServicesAvailable () => playServicesAvailable;
 		public void setDefaultIdFallbackDisabled (bool disabled) => defaultIdFallbackDisabled = disabled;
