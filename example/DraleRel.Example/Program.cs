@@ -5,6 +5,7 @@ Jobs.Utilities ();
 Jobs.Persistence ();
 Jobs.Downloads ();
 Jobs.AdLoading ();
+Jobs.Presentation ();
 Jobs.ApiAndLogs ();
 Jobs.BackgroundJobs ();
 Console.WriteLine ("done");
