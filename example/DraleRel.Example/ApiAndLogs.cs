@@ -15,7 +15,7 @@ static partial class Jobs {
 		var context = Android.App.Application.Context;
 		var client = JavaVM.Wrap<ZentezaApiClient> (new com.zenteza.warren.ZentezaApiClient (backend.Url))!;
 		var cacheManager = JavaVM.Wrap<CacheManager> (new com.zenteza.warren.persistence.CacheManager (context));
-		var executor = JavaVM.Wrap<Java.Util.Concurrent.IExecutorService> (new java.util.concurrent.ThreadPoolExecutor ());
+		var executor = new Com.Zenteza.Warren.Utility.SDKExecutors ().LoggerExecutor;
 		Console.WriteLine ($"back end: {backend.Url}");
 
 		// API client: config, its Retry-After header, tracking pings, the User-Agent, wrapper frameworks.
