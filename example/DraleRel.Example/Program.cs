@@ -7,4 +7,5 @@ Jobs.Downloads ();
 Jobs.AdLoading ();
 Jobs.Presentation ();
 Jobs.ApiAndLogs ();
+Jobs.BackgroundJobs ();
 Console.WriteLine ("done");
