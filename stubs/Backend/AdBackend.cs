@@ -60,31 +60,36 @@ namespace Backend {
 			while (listener.IsListening) {
 				HttpListenerContext c;
 				try { c = listener.GetContext (); } catch (Exception) { return; }
-				string body;
-				using (var reader = new StreamReader (c.Request.InputStream, c.Request.ContentEncoding))
-					body = reader.ReadToEnd ();
-				var headers = c.Request.Headers.AllKeys.ToDictionary (k => k!, k => c.Request.Headers [k]!, StringComparer.OrdinalIgnoreCase);
-				lock (received) {
-					received.Add (new Request (c.Request.HttpMethod, c.Request.Url!.PathAndQuery, headers, body));
-					Monitor.PulseAll (received);
-				}
-				(int Status, (string Name, string Value) [] Headers) reply;
-				lock (replies)
-					if (!replies.TryGetValue (c.Request.Url.AbsolutePath, out reply))
-						reply = (200, Array.Empty<(string, string)> ());
-				c.Response.StatusCode = reply.Status;
-				foreach (var (name, value) in reply.Headers)
-					c.Response.Headers [name] = value;
-				c.Response.ContentType = c.Request.ContentType ?? "text/plain";
-				var bytes = c.Request.ContentEncoding.GetBytes (body);
-				c.Response.ContentLength64 = bytes.Length;
 				try {
-					c.Response.OutputStream.Write (bytes);
-					c.Response.Close ();
-				} catch (Exception e) when (e is IOException or HttpListenerException) {
-					// The client went away: it was received all the same.
+					Answer (c);
+				} catch (Exception e) when (e is IOException or HttpListenerException or ObjectDisposedException) {
+					// The client went away, or the back end was closed: it was received all the same.
 				}
 			}
+		}
+
+		void Answer (HttpListenerContext c)
+		{
+			string body;
+			using (var reader = new StreamReader (c.Request.InputStream, c.Request.ContentEncoding))
+				body = reader.ReadToEnd ();
+			var headers = c.Request.Headers.AllKeys.ToDictionary (k => k!, k => c.Request.Headers [k]!, StringComparer.OrdinalIgnoreCase);
+			lock (received) {
+				received.Add (new Request (c.Request.HttpMethod, c.Request.Url!.PathAndQuery, headers, body));
+				Monitor.PulseAll (received);
+			}
+			(int Status, (string Name, string Value) [] Headers) reply;
+			lock (replies)
+				if (!replies.TryGetValue (c.Request.Url.AbsolutePath, out reply))
+					reply = (200, Array.Empty<(string, string)> ());
+			c.Response.StatusCode = reply.Status;
+			foreach (var (name, value) in reply.Headers)
+				c.Response.Headers [name] = value;
+			c.Response.ContentType = c.Request.ContentType ?? "text/plain";
+			var bytes = c.Request.ContentEncoding.GetBytes (body);
+			c.Response.ContentLength64 = bytes.Length;
+			c.Response.OutputStream.Write (bytes);
+			c.Response.Close ();
 		}
 
 		public void Dispose () => listener.Close ();
