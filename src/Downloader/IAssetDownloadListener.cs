@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using Android.Views;
 using Java.IO;
 using Java.Interop;
 using Com.Zenteza.Warren.Downloader;

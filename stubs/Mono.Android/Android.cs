@@ -18,7 +18,6 @@ namespace Android.Content {
 		}
 		public Java.IO.File FilesDir { get; } = null!;
 		public Java.IO.File CacheDir { get; } = null!;
-		public string PackageName => "com.example.app";
 	}
 
 	/// <summary>A row of named values, as android.content.ContentValues.</summary>
@@ -41,10 +40,8 @@ namespace Android.Content {
 		public int? GetAsInteger (string key) => Get (key) is { } v ? Convert.ToInt32 (v) : null;
 		public long? GetAsLong (string key) => Get (key) is { } v ? Convert.ToInt64 (v) : null;
 		public bool? GetAsBoolean (string key) => Get (key) switch { null => null, bool b => b, string s => s == "true" || s == "1", var v => Convert.ToInt64 (v) != 0 };
-		public double? GetAsDouble (string key) => Get (key) is { } v ? Convert.ToDouble (v) : null;
 		public bool ContainsKey (string key) => values.ContainsKey (key);
 		public ICollection<string> KeySet () => values.Keys;
-		public int Size () => values.Count;
 		public override bool Equals (object? obj)
 		{
 			if (obj is not ContentValues o || o.values.Count != values.Count)
@@ -86,12 +83,10 @@ namespace Android.OS {
 
 		public void PutString (string key, string? value) => values [key] = value;
 		public void PutInt (string key, int value) => values [key] = value;
-		public void PutLong (string key, long value) => values [key] = value;
 		public void PutBoolean (string key, bool value) => values [key] = value;
 		public void PutStringArray (string key, string []? value) => values [key] = value;
 		public string? GetString (string key) => values.TryGetValue (key, out var v) ? v as string : null;
 		public int GetInt (string key, int defaultValue = 0) => values.TryGetValue (key, out var v) && v is int i ? i : defaultValue;
-		public long GetLong (string key, long defaultValue = 0) => values.TryGetValue (key, out var v) && v is long l ? l : defaultValue;
 		public bool GetBoolean (string key, bool defaultValue = false) => values.TryGetValue (key, out var v) && v is bool b ? b : defaultValue;
 		public string []? GetStringArray (string key) => values.TryGetValue (key, out var v) ? v as string [] : null;
 		public bool ContainsKey (string key) => values.ContainsKey (key);

@@ -104,12 +104,9 @@ namespace Java.Interop {
 		public bool InvokeVirtualBooleanMethod (string key, IJavaPeerable self, JniArgumentValue* args) => (bool) Call (key, self, args)!;
 		public int InvokeVirtualInt32Method (string key, IJavaPeerable self, JniArgumentValue* args) => Convert.ToInt32 (Call (key, self, args));
 		public long InvokeVirtualInt64Method (string key, IJavaPeerable self, JniArgumentValue* args) => Convert.ToInt64 (Call (key, self, args));
-		public float InvokeVirtualSingleMethod (string key, IJavaPeerable self, JniArgumentValue* args) => Convert.ToSingle (Call (key, self, args));
 		public void InvokeAbstractVoidMethod (string key, IJavaPeerable self, JniArgumentValue* args) => Call (key, self, args);
 		public JniObjectReference InvokeAbstractObjectMethod (string key, IJavaPeerable self, JniArgumentValue* args) => InvokeVirtualObjectMethod (key, self, args);
 		public bool InvokeAbstractBooleanMethod (string key, IJavaPeerable self, JniArgumentValue* args) => InvokeVirtualBooleanMethod (key, self, args);
-		public int InvokeAbstractInt32Method (string key, IJavaPeerable self, JniArgumentValue* args) => InvokeVirtualInt32Method (key, self, args);
-		public void InvokeNonvirtualVoidMethod (string key, IJavaPeerable self, JniArgumentValue* args) => Call (key, self, args);
 	}
 
 	public sealed unsafe class JniStaticMethods {
@@ -138,8 +135,6 @@ namespace Java.Interop {
 
 		public int GetInt32Value (string key, IJavaPeerable self) => Convert.ToInt32 (Get (key, self));
 		public long GetInt64Value (string key, IJavaPeerable self) => Convert.ToInt64 (Get (key, self));
-		public bool GetBooleanValue (string key, IJavaPeerable self) => (bool) Get (key, self)!;
-		public float GetSingleValue (string key, IJavaPeerable self) => Convert.ToSingle (Get (key, self));
 		public JniObjectReference GetObjectValue (string key, IJavaPeerable self) => new JniObjectReference (JavaVM.Handle (Get (key, self)));
 		public void SetValue (string key, IJavaPeerable self, int value) => Set (key, self, value);
 		public void SetValue (string key, IJavaPeerable self, long value) => Set (key, self, value);
@@ -157,11 +152,7 @@ namespace Java.Interop {
 
 		public int GetInt32Value (string key) => Convert.ToInt32 (Get (key));
 		public long GetInt64Value (string key) => Convert.ToInt64 (Get (key));
-		public bool GetBooleanValue (string key) => (bool) Get (key)!;
 		public JniObjectReference GetObjectValue (string key) => new JniObjectReference (JavaVM.Handle (Get (key)));
-		public void SetValue (string key, int value) => Set (key, value);
-		public void SetValue (string key, long value) => Set (key, value);
-		public void SetValue (string key, bool value) => Set (key, value);
 		public void SetValue (string key, JniObjectReference value) => Set (key, JavaVM.Get (value.Handle));
 	}
 

@@ -155,14 +155,12 @@ namespace Java.Lang {
 	public sealed class Integer : Object {
 		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Integer (int value) : base (JavaVM.Handle (value), JniHandleOwnership.TransferLocalRef) { }
-		public int IntValue () => Convert.ToInt32 (JavaVM.Get (Handle));
 	}
 
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
 	public sealed class Boolean : Object {
 		public Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public Boolean (bool value) : base (JavaVM.Handle (value), JniHandleOwnership.TransferLocalRef) { }
-		public bool BooleanValue () => (bool) JavaVM.Get (Handle)!;
 	}
 
 	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
@@ -180,9 +178,6 @@ namespace Java.Lang {
 	public interface IComparable : IJavaObject {
 		int CompareTo (Object? o);
 	}
-
-	[Register ("java/lang/CharSequence", DoNotGenerateAcw = true)]
-	public interface ICharSequence : IJavaObject { }
 }
 
 namespace Java.Lang.Annotation {
@@ -217,7 +212,6 @@ namespace Java.IO {
 		public File (File parent, string child) { Path = System.IO.Path.Combine (parent.Path, child); }
 
 		public string Path { get; } = "";
-		public string AbsolutePath => System.IO.Path.GetFullPath (Path);
 		public string Name => System.IO.Path.GetFileName (Path.TrimEnd ('/'));
 		public bool Exists () => System.IO.File.Exists (Path) || System.IO.Directory.Exists (Path);
 		public bool IsDirectory => System.IO.Directory.Exists (Path);

@@ -22,7 +22,6 @@ namespace java.lang {
 	public sealed class Class {
 		public string Name = "";
 		public Type? JavaType;
-		public string getName () => Name.Replace ('/', '.');
 	}
 
 	/// <summary>java.lang.Runnable, for Java-side classes that are runnables themselves.</summary>
