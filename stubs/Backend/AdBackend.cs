@@ -62,7 +62,7 @@ namespace Backend {
 				try { c = listener.GetContext (); } catch (Exception) { return; }
 				try {
 					Answer (c);
-				} catch (Exception e) when (e is IOException or HttpListenerException or ObjectDisposedException) {
+				} catch (Exception) {
 					// The client went away, or the back end was closed: it was received all the same.
 				}
 			}
