@@ -81,6 +81,8 @@ namespace DraleRel.Tests {
 			Assert.ThrowsAny<Java.IO.IOException> (() => UnzipUtility.Unzip (notZip, dir));
 		}
 
+		static void WaitUntil (Func<bool> done) => Assert.True (SpinWait.SpinUntil (done, 10000));
+
 		[Fact]
 		public void SchedulerRunsOnceAfterItsDelayUnlessCancelled ()
 		{
@@ -88,13 +90,13 @@ namespace DraleRel.Tests {
 			var kept = new Runnable ();
 			var cancelled = new Runnable ();
 			var rest = new Runnable ();
-			scheduler.Schedule (kept, "kept", 50);
-			scheduler.Schedule (cancelled, "cancelled", 150);
-			scheduler.Schedule (rest, 150);
+			scheduler.Schedule (kept, "kept", 20);
+			scheduler.Schedule (cancelled, "cancelled", 500);
+			scheduler.Schedule (rest, 500);
 			scheduler.Cancel ("cancelled");
-			Thread.Sleep (100);
+			WaitUntil (() => kept.Runs > 0);
 			scheduler.CancelAll ();
-			Thread.Sleep (200);
+			Thread.Sleep (700);
 			Assert.Equal (1, kept.Runs);
 			Assert.Equal (0, cancelled.Runs);
 			Assert.Equal (0, rest.Runs);
@@ -106,11 +108,11 @@ namespace DraleRel.Tests {
 			var runnable = new Runnable ();
 			var handler = new RefreshHandler (runnable, 30);
 			handler.Start ();
-			Thread.Sleep (200);
+			WaitUntil (() => runnable.Runs >= 2);
 			handler.Pause ();
+			Thread.Sleep (50);
 			var runs = runnable.Runs;
-			Assert.True (runs >= 2, $"ran {runs} times");
-			Thread.Sleep (100);
+			Thread.Sleep (150);
 			Assert.Equal (runs, runnable.Runs);
 		}
 
