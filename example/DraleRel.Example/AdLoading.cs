@@ -1,3 +1,4 @@
+using Com.Zenteza.Warren.Utility;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -38,8 +39,8 @@ static partial class Jobs {
 	public static void AdLoading ()
 	{
 		// Ad loading: the host makes the AdLoader over the app's repository, whose valid placement is "valid-placement".
-		var executor = JavaVM.Wrap<Java.Util.Concurrent.IExecutorService> (new java.util.concurrent.ThreadPoolExecutor ());
-		var repository = new Repository (Android.App.Application.Context, new AppDesigner (), executor, executor);
+		var executors = new SDKExecutors ();
+		var repository = new Repository (Android.App.Application.Context, new AppDesigner (), executors.IOExecutor, executors.UIExecutor);
 		repository.Init ();
 		var row = new ContentValues ();
 		row.Put ("item_id", "valid-placement");

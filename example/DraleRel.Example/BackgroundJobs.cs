@@ -33,15 +33,15 @@ static partial class Jobs {
 		// The host's part: the back-end stand-in, and the objects only Java makes.
 		using var backend = new AdBackend ();
 		var context = Android.App.Application.Context;
-		var executor = JavaVM.Wrap<Java.Util.Concurrent.IExecutorService> (new java.util.concurrent.ThreadPoolExecutor ());
-		var repository = new Repository (context, new AppDesigner (), executor, executor);
+		var executors = new SDKExecutors ();
+		var repository = new Repository (context, new AppDesigner (), executors.IOExecutor, executors.UIExecutor);
 		repository.Init ();
 		var javaRepository = (com.zenteza.warren.persistence.Repository) JavaVM.ToJava (repository)!;
 		var loader = JavaVM.Wrap<AdLoader> (new com.zenteza.warren.AdLoader (javaRepository))!;
 		var staticApi = JavaVM.Wrap<IZentezaStaticApi> (new com.zenteza.warren.RepositoryStaticApi (javaRepository))!;
 		var client = JavaVM.Wrap<ZentezaApiClient> (new com.zenteza.warren.ZentezaApiClient (backend.Url))!;
 		client.Init ();
-		var logs = new LogManager (context, JavaVM.Wrap<CacheManager> (new com.zenteza.warren.persistence.CacheManager (context)), client, executor);
+		var logs = new LogManager (context, JavaVM.Wrap<CacheManager> (new com.zenteza.warren.persistence.CacheManager (context)), client, executors.LoggerExecutor);
 		var app = new AppJobCallbacks ();
 		var creator = new ZentezaJobCreator (repository, new AppDesigner (), client, app, app, loader, staticApi, logs);
 		void Run (string tag, Bundle extras)

@@ -1,3 +1,4 @@
+using Com.Zenteza.Warren.Utility;
 using System;
 using System.IO;
 using System.Threading;
@@ -38,8 +39,7 @@ static partial class Jobs {
 	public static void Downloads ()
 	{
 		Console.WriteLine ("Asset downloads");
-		var executor = JavaVM.Wrap<IExecutorService> (new java.util.concurrent.ThreadPoolExecutor ());
-		var downloader = new AssetDownloader (2, null, executor);
+		var downloader = new AssetDownloader (2, null, new SDKExecutors ().UIExecutor);
 		downloader.Init ();
 		downloader.SetProgressStep (50);
 

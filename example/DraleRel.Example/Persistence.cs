@@ -1,3 +1,4 @@
+using Com.Zenteza.Warren.Utility;
 using System;
 using System.Threading;
 using Android.Content;
@@ -38,8 +39,8 @@ static partial class Jobs {
 		Console.WriteLine ($"DB rows: table {placements.TableName ()}, values back: {placements.ToContentValues (placement)}");
 
 		// Persistence: a repository over the app's context, saving and loading through the adapters.
-		var executor = JavaVM.Wrap<Java.Util.Concurrent.IExecutorService> (new java.util.concurrent.ThreadPoolExecutor ());
-		var repository = new Repository (Android.App.Application.Context, new AppDesigner (), executor, executor);
+		var executors = new SDKExecutors ();
+		var repository = new Repository (Android.App.Application.Context, new AppDesigner (), executors.IOExecutor, executors.UIExecutor);
 		repository.Init ();
 		var saved = new SaveCallback ();
 		repository.Save (ad, saved);

@@ -14,7 +14,6 @@ using Com.Zenteza.Warren.Utility;
 using Java.Interop;
 
 static partial class Jobs {
-	sealed class PresentationDesigner : Java.Lang.Object, IDesigner { }
 
 	sealed class PresentationAnalytics : Java.Lang.Object, IAdAnalytics {
 		public string [] Ping (string [] p0) => p0;
@@ -54,8 +53,8 @@ static partial class Jobs {
 	public static void Presentation ()
 	{
 		// A repository holding the valid placement P7 and its video ad.
-		var executor = JavaVM.Wrap<Java.Util.Concurrent.IExecutorService> (new java.util.concurrent.ThreadPoolExecutor ());
-		var repository = new Repository (Android.App.Application.Context, new PresentationDesigner (), executor, executor);
+		var executors = new SDKExecutors ();
+		var repository = new Repository (Android.App.Application.Context, new AppDesigner (), executors.IOExecutor, executors.UIExecutor);
 		repository.Init ();
 		var adRow = new ContentValues ();
 		adRow.Put ("item_id", "ad-7");

@@ -15,7 +15,6 @@ using Xunit;
 
 namespace DraleRel.Tests {
 	public class AdLoadingTests {
-		sealed class AppDesigner : Java.Lang.Object, IDesigner { }
 
 		sealed class LoadCallback : Java.Lang.Object, ILoadAdCallback {
 			public readonly TaskCompletionSource<(string? Id, ZentezaException? Error)> Done = new TaskCompletionSource<(string?, ZentezaException?)> ();
@@ -51,23 +50,12 @@ namespace DraleRel.Tests {
 			public string [] Ping (string [] urls) => urls.Where (u => !u.StartsWith ("https://")).ToArray ();
 		}
 
-		static ContentValues Values (params (string Key, object Value) [] pairs)
-		{
-			var values = new ContentValues ();
-			foreach (var (key, value) in pairs)
-				values.PutObject (key, value);
-			return values;
-		}
-
-		static Placement NewPlacement (string id) => new PlacementDBAdapter ().FromContentValues (Values (("item_id", id)));
+		static Placement NewPlacement (string id) => new PlacementDBAdapter ().FromContentValues (TestApp.Values (("item_id", id)));
 
 		/// <summary>The host's part: a repository with these valid placements, and the AdLoader Java makes over it.</summary>
 		static (Repository Repository, AdLoader Loader) NewLoader (params string [] validPlacements)
 		{
-			JavaVM.Start ();
-			var executor = JavaVM.Wrap<Java.Util.Concurrent.IExecutorService> (new java.util.concurrent.ThreadPoolExecutor ());
-			var repository = new Repository (Android.App.Application.Context, new AppDesigner (), executor, executor);
-			repository.Init ();
+			var repository = TestApp.NewRepository ();
 			repository.SetValidPlacements (validPlacements.Select (NewPlacement).ToList ());
 			var loader = JavaVM.Wrap<AdLoader> (new com.zenteza.warren.AdLoader ((com.zenteza.warren.persistence.Repository) JavaVM.ToJava (repository)!))!;
 			return (repository, loader);
@@ -107,8 +95,8 @@ namespace DraleRel.Tests {
 
 			// An ad renders once its asset folder holds files, and plays once it is also READY.
 			var ads = new AdvertisementDBAdapter ();
-			var ready = ads.FromContentValues (Values (("item_id", "loader-ad"), ("state", 1)));
-			var fresh = ads.FromContentValues (Values (("item_id", "loader-ad"), ("state", 0)));
+			var ready = ads.FromContentValues (TestApp.Values (("item_id", "loader-ad"), ("state", 1)));
+			var fresh = ads.FromContentValues (TestApp.Values (("item_id", "loader-ad"), ("state", 0)));
 			Assert.False (loader.CanRenderAd (ready));
 			var folder = (Java.IO.File) repository.GetAdvertisementAssetDirectory ("loader-ad").Get ();
 			File.WriteAllText (Path.Combine (folder.Path, "index.html"), "<html></html>");

@@ -39,7 +39,7 @@ namespace DraleRel.Tests {
 		static AssetDownloader NewDownloader (int concurrent)
 		{
 			JavaVM.Start ();
-			return new AssetDownloader (concurrent, null, JavaVM.Wrap<IExecutorService> (new java.util.concurrent.ThreadPoolExecutor ()));
+			return new AssetDownloader (concurrent, null, new Com.Zenteza.Warren.Utility.SDKExecutors ().UIExecutor);
 		}
 
 		static string NewFolder ()

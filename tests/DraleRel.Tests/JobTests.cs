@@ -23,8 +23,6 @@ namespace DraleRel.Tests {
 	public class JobTests {
 		static readonly TimeSpan Wait = TimeSpan.FromSeconds (10);
 
-		sealed class AppDesigner : Java.Lang.Object, IDesigner { }
-
 		/// <summary>The app's analytics and reconfig call: they record what the jobs hand them.</summary>
 		sealed class App : Java.Lang.Object, IAdAnalytics, ReconfigJob.IReconfigCall {
 			public readonly List<string> Pinged = new List<string> ();
@@ -42,28 +40,17 @@ namespace DraleRel.Tests {
 		/// <summary>The host's part: the objects only Java makes, and the creator built over them.</summary>
 		static Host NewHost (AdBackend backend)
 		{
-			JavaVM.Start ();
 			var context = Android.App.Application.Context;
-			var executor = JavaVM.Wrap<Java.Util.Concurrent.IExecutorService> (new java.util.concurrent.ThreadPoolExecutor ());
-			var repository = new Repository (context, new AppDesigner (), executor, executor);
-			repository.Init ();
+			var repository = TestApp.NewRepository ();
 			var javaRepository = (com.zenteza.warren.persistence.Repository) JavaVM.ToJava (repository)!;
 			var loader = JavaVM.Wrap<AdLoader> (new com.zenteza.warren.AdLoader (javaRepository))!;
 			var staticApi = JavaVM.Wrap<IZentezaStaticApi> (new com.zenteza.warren.RepositoryStaticApi (javaRepository))!;
 			var client = JavaVM.Wrap<ZentezaApiClient> (new com.zenteza.warren.ZentezaApiClient (backend.Url))!;
 			client.Init ();
-			var logs = new LogManager (context, JavaVM.Wrap<CacheManager> (new com.zenteza.warren.persistence.CacheManager (context)), client, executor);
+			var logs = new LogManager (context, JavaVM.Wrap<CacheManager> (new com.zenteza.warren.persistence.CacheManager (context)), client, new Com.Zenteza.Warren.Utility.SDKExecutors ().LoggerExecutor);
 			var app = new App ();
-			var creator = new ZentezaJobCreator (repository, new AppDesigner (), client, app, app, loader, staticApi, logs);
+			var creator = new ZentezaJobCreator (repository, TestApp.NewDesigner (), client, app, app, loader, staticApi, logs);
 			return new Host (creator, repository, loader, logs, app);
-		}
-
-		static ContentValues Values (params (string Key, object Value) [] pairs)
-		{
-			var values = new ContentValues ();
-			foreach (var (key, value) in pairs)
-				values.PutObject (key, value);
-			return values;
 		}
 
 		static string TagOf (JobInfo info) => ((JavaTasks.JobInfo) JavaVM.ToJava (info)!).jobTag;
@@ -90,9 +77,9 @@ namespace DraleRel.Tests {
 
 			// CleanupJob drops the cached assets of the ads no longer stored.
 			var assets = new AdAssetDBAdapter ();
-			repository.Save (new AdvertisementDBAdapter ().FromContentValues (Values (("item_id", "kept-ad"))));
-			repository.Save (assets.FromContentValues (Values (("item_id", "asset-1"), ("ad_identifier", "kept-ad"))));
-			repository.Save (assets.FromContentValues (Values (("item_id", "asset-2"), ("ad_identifier", "gone-ad"))));
+			repository.Save (new AdvertisementDBAdapter ().FromContentValues (TestApp.Values (("item_id", "kept-ad"))));
+			repository.Save (assets.FromContentValues (TestApp.Values (("item_id", "asset-1"), ("ad_identifier", "kept-ad"))));
+			repository.Save (assets.FromContentValues (TestApp.Values (("item_id", "asset-2"), ("ad_identifier", "gone-ad"))));
 			var kept = ((Java.IO.File) repository.GetAdvertisementAssetDirectory ("kept-ad").Get ()).Path;
 			var gone = ((Java.IO.File) repository.GetAdvertisementAssetDirectory ("gone-ad").Get ()).Path;
 			Assert.Equal (JobResult.Success, creator.Create (TagOf (CleanupJob.MakeJobInfo ())).OnRunJob (new Bundle (), null));
@@ -101,7 +88,7 @@ namespace DraleRel.Tests {
 			Assert.Null (repository.Load ("asset-2", Java.Lang.Class.FromType (typeof (AdAsset))).Get ());
 
 			// DownloadJob runs the pending load of its placement now.
-			loader.LoadEndless (new PlacementDBAdapter ().FromContentValues (Values (("item_id", "P1"))), 60_000);
+			loader.LoadEndless (new PlacementDBAdapter ().FromContentValues (TestApp.Values (("item_id", "P1"))), 60_000);
 			var bundle = new Bundle ();
 			bundle.PutString (JavaTasks.DownloadJob.PLACEMENT_KEY, "P1");
 			Assert.Equal (JobResult.Success, creator.Create (TagOf (DownloadJob.MakeJobInfo ("P1"))).OnRunJob (bundle, null));
@@ -133,7 +120,7 @@ namespace DraleRel.Tests {
 			// SendReportsJob sends the ready reports (not all) to the back end and marks them sent.
 			var reports = new ReportDBAdapter ();
 			foreach (var (id, status) in new [] { ("r-ready", JavaReport.READY), ("r-new", 0) })
-				repository.Save (reports.FromContentValues (Values (("item_id", id), ("placementId", "P1"), ("appId", "app-1"), ("status", status))));
+				repository.Save (reports.FromContentValues (TestApp.Values (("item_id", id), ("placementId", "P1"), ("appId", "app-1"), ("status", status))));
 			bundle = new Bundle ();
 			bundle.PutBoolean (JavaTasks.SendReportsJob.SEND_ALL_KEY, false);
 			Assert.Equal (JobResult.Success, creator.Create (TagOf (SendReportsJob.MakeJobInfo (false))).OnRunJob (bundle, null));
@@ -157,8 +144,8 @@ namespace DraleRel.Tests {
 		{
 			using var backend = new AdBackend ();
 			var (creator, repository, loader, _, app) = NewHost (backend);
-			loader.LoadEndless (new PlacementDBAdapter ().FromContentValues (Values (("item_id", "P1"))), 60_000);
-			repository.Save (new ReportDBAdapter ().FromContentValues (Values (("item_id", "r-1"), ("status", JavaReport.READY))));
+			loader.LoadEndless (new PlacementDBAdapter ().FromContentValues (TestApp.Values (("item_id", "P1"))), 60_000);
+			repository.Save (new ReportDBAdapter ().FromContentValues (TestApp.Values (("item_id", "r-1"), ("status", JavaReport.READY))));
 			var noUrls = new Bundle ();
 			noUrls.PutInt (AnalyticsJob.ExtraAction, AnalyticsJob.Action.Ping);
 			foreach (var (tag, bundle) in new [] {

@@ -11,7 +11,6 @@ using Xunit;
 
 namespace DraleRel.Tests {
 	public class PersistenceTests {
-		sealed class AppDesigner : Java.Lang.Object, IDesigner { }
 
 		sealed class SaveCallback : Java.Lang.Object, Repository.ISaveCallback {
 			public readonly TaskCompletionSource<Java.Lang.Exception?> Done = new TaskCompletionSource<Java.Lang.Exception?> ();
@@ -24,30 +23,13 @@ namespace DraleRel.Tests {
 			public void OnLoaded (Java.Lang.Object? item) => Done.TrySetResult (item);
 		}
 
-		static Repository NewRepository ()
-		{
-			JavaVM.Start ();
-			var executor = JavaVM.Wrap<Java.Util.Concurrent.IExecutorService> (new java.util.concurrent.ThreadPoolExecutor ());
-			var repository = new Repository (Android.App.Application.Context, new AppDesigner (), executor, executor);
-			repository.Init ();
-			return repository;
-		}
-
-		static ContentValues Values (params (string Key, object Value) [] pairs)
-		{
-			var values = new ContentValues ();
-			foreach (var (key, value) in pairs)
-				values.PutObject (key, value);
-			return values;
-		}
-
 		static T Wait<T> (TaskCompletionSource<T> done)
 		{
 			Assert.True (done.Task.Wait (TimeSpan.FromSeconds (10)), "callback not called");
 			return done.Task.Result;
 		}
 
-		static Advertisement Ad (string id, string placementId) => new AdvertisementDBAdapter ().FromContentValues (Values (
+		static Advertisement Ad (string id, string placementId) => new AdvertisementDBAdapter ().FromContentValues (TestApp.Values (
 			(AdvertisementDBAdapter.AdvertisementColumns.ColumnIdentifier, id),
 			(AdvertisementDBAdapter.AdvertisementColumns.ColumnPlacementId, placementId)));
 
@@ -61,15 +43,15 @@ namespace DraleRel.Tests {
 			JavaVM.Start ();
 			var cases = new (IDBAdapter Adapter, string Create, ContentValues Values) [] {
 				(new AdvertisementDBAdapter (), AdvertisementDBAdapter.CreateAdvertisementTableQuery,
-					Values (("item_id", "ad-1"), ("placement_id", "P1"), ("expire_time", 1700000000L), ("state", 1))),
+					TestApp.Values (("item_id", "ad-1"), ("placement_id", "P1"), ("expire_time", 1700000000L), ("state", 1))),
 				(new PlacementDBAdapter (), PlacementDBAdapter.CreatePlacementTableQuery,
-					Values (("item_id", "P1"), ("is_valid", true), ("ad_size", "BANNER"))),
+					TestApp.Values (("item_id", "P1"), ("is_valid", true), ("ad_size", "BANNER"))),
 				(new AdAssetDBAdapter (), AdAssetDBAdapter.CreateAssetTableQuery,
-					Values (("item_id", "asset-1"), ("ad_identifier", "ad-1"), ("local_path", "/tmp/a"), ("file_size", 42))),
+					TestApp.Values (("item_id", "asset-1"), ("ad_identifier", "ad-1"), ("local_path", "/tmp/a"), ("file_size", 42))),
 				(new ReportDBAdapter (), ReportDBAdapter.CreateReportTableQuery,
-					Values (("item_id", "r-1"), ("placementId", "P1"), ("appId", "app"), ("status", 0))),
+					TestApp.Values (("item_id", "r-1"), ("placementId", "P1"), ("appId", "app"), ("status", 0))),
 				(new VisionDataDBAdapter (), VisionDataDBAdapter.CreateVisionTableQuery,
-					Values (("timestamp", 1700000000000L), ("creative", "c"), ("campaign", "k"), ("advertiser", "a"))),
+					TestApp.Values (("timestamp", 1700000000000L), ("creative", "c"), ("campaign", "k"), ("advertiser", "a"))),
 			};
 			foreach (var (adapter, create, values) in cases) {
 				var table = Regex.Match (create, @"CREATE TABLE IF NOT EXISTS (\w+)").Groups [1].Value;
@@ -81,7 +63,7 @@ namespace DraleRel.Tests {
 		[Fact]
 		public void Persistence_SavedAdIsLoadedFoundByPlacementAndDeleted ()
 		{
-			var repository = NewRepository ();
+			var repository = TestApp.NewRepository ();
 			var ad = Ad ("ad-1", "P1");
 			var saved = new SaveCallback ();
 			repository.Save (ad, saved);
@@ -105,10 +87,10 @@ namespace DraleRel.Tests {
 		[Fact]
 		public void Persistence_ValidPlacementsAreTheLastSetAndReportStatesMoveOnlyForTheirPlacementAndApp ()
 		{
-			var repository = NewRepository ();
+			var repository = TestApp.NewRepository ();
 			var placements = new PlacementDBAdapter ();
-			var p1 = placements.FromContentValues (Values (("item_id", "P1")));
-			var p2 = placements.FromContentValues (Values (("item_id", "P2")));
+			var p1 = placements.FromContentValues (TestApp.Values (("item_id", "P1")));
+			var p2 = placements.FromContentValues (TestApp.Values (("item_id", "P2")));
 			repository.SetValidPlacements (new [] { p1, p2 });
 			repository.SetValidPlacements (new [] { p2 });
 			Assert.Equal (new [] { "P2" }, Ids<Placement> (repository.LoadValidPlacements (), placements.ToContentValues));
@@ -116,7 +98,7 @@ namespace DraleRel.Tests {
 
 			var reports = new ReportDBAdapter ();
 			foreach (var (id, placement, status) in new [] { ("r-1", "P1", 0), ("r-2", "P1", 2), ("r-3", "P2", 0) })
-				repository.Save (reports.FromContentValues (Values (("item_id", id), ("placementId", placement), ("appId", "app"), ("status", status))));
+				repository.Save (reports.FromContentValues (TestApp.Values (("item_id", id), ("placementId", placement), ("appId", "app"), ("status", status))));
 			repository.UpdateAndSaveReportState ("P1", "app", 0, 1);
 			var states = JavaList<Report>.FromJniHandle (repository.LoadAll (Java.Lang.Class.FromType (typeof (Report))).Get ().Handle, JniHandleOwnership.DoNotTransfer)!
 				.Select (reports.ToContentValues).ToDictionary (v => v.GetAsString ("item_id")!, v => v.GetAsInteger ("status"));
@@ -128,7 +110,7 @@ namespace DraleRel.Tests {
 		[Fact]
 		public void Persistence_SavingAnObjectNoAdapterTakes_ReachesOnError ()
 		{
-			var repository = NewRepository ();
+			var repository = TestApp.NewRepository ();
 			var callback = new SaveCallback ();
 			repository.Save (new Java.IO.File ("/tmp"), callback);
 			Assert.IsAssignableFrom<Java.Lang.IllegalArgumentException> (Wait (callback.Done));

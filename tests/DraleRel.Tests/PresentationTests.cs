@@ -19,7 +19,6 @@ using Xunit;
 
 namespace DraleRel.Tests {
 	public class PresentationTests {
-		sealed class AppDesigner : Java.Lang.Object, IDesigner { }
 
 		sealed class Analytics : Java.Lang.Object, IAdAnalytics {
 			public string [] Ping (string [] p0) => p0;
@@ -49,23 +48,12 @@ namespace DraleRel.Tests {
 		/// <summary>A repository holding the valid placement P1 and its local (video) ad.</summary>
 		static Repository NewRepository (out Advertisement ad, out Placement placement)
 		{
-			JavaVM.Start ();
-			var executor = JavaVM.Wrap<Java.Util.Concurrent.IExecutorService> (new java.util.concurrent.ThreadPoolExecutor ());
-			var repository = new Repository (Android.App.Application.Context, new AppDesigner (), executor, executor);
-			repository.Init ();
-			ad = new AdvertisementDBAdapter ().FromContentValues (Values (("item_id", "ad-1"), ("placement_id", "P1"), ("state", 1), ("ad_type", 0)));
-			placement = new PlacementDBAdapter ().FromContentValues (Values (("item_id", "P1")));
+			var repository = TestApp.NewRepository ();
+			ad = new AdvertisementDBAdapter ().FromContentValues (TestApp.Values (("item_id", "ad-1"), ("placement_id", "P1"), ("state", 1), ("ad_type", 0)));
+			placement = new PlacementDBAdapter ().FromContentValues (TestApp.Values (("item_id", "P1")));
 			repository.Save (ad);
 			repository.SetValidPlacements (new [] { placement });
 			return repository;
-		}
-
-		static ContentValues Values (params (string Key, object Value) [] pairs)
-		{
-			var values = new ContentValues ();
-			foreach (var (key, value) in pairs)
-				values.PutObject (key, value);
-			return values;
 		}
 
 		static Java.IO.File AssetDir (Repository repository, string id) => repository.GetAdvertisementAssetDirectory (id).Get ().JavaCast<Java.IO.File> ()!;

@@ -21,8 +21,10 @@ namespace DraleRel.Tests {
 		}
 
 		sealed class Runnable : Java.Lang.Object, Java.Lang.IRunnable {
+			readonly System.Action? action;
 			public int Runs;
-			public void Run () => Interlocked.Increment (ref Runs);
+			public Runnable (System.Action? action = null) { this.action = action; }
+			public void Run () { Interlocked.Increment (ref Runs); action?.Invoke (); }
 		}
 
 		sealed class PrefixFilter : Java.Lang.Object, UnzipUtility.IFilter {
@@ -126,7 +128,7 @@ namespace DraleRel.Tests {
 
 			bool? onMain = null;
 			using var done = new ManualResetEventSlim ();
-			all [0].Execute (new Action (() => { onMain = ThreadUtil.IsMainThread; done.Set (); }));
+			all [0].Execute (new Runnable (() => { onMain = ThreadUtil.IsMainThread; done.Set (); }));
 			Assert.True (done.Wait (5000));
 			Assert.False (onMain);
 		}
@@ -140,12 +142,6 @@ namespace DraleRel.Tests {
 			Assert.Equal (PlayerState.Normal, PlayerState.ValueOf ("NORMAL"));
 			Assert.Throws<Java.Lang.IllegalArgumentException> (() => PlayerState.ValueOf ("nope"));
 			Assert.Equal (ZentezaError.InvalidUrl, new ZentezaError (ZentezaError.InvalidUrl).ErrorCode);
-		}
-
-		sealed class Action : Java.Lang.Object, Java.Lang.IRunnable {
-			readonly System.Action a;
-			public Action (System.Action a) { this.a = a; }
-			public void Run () => a ();
 		}
 	}
 }
