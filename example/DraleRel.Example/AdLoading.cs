@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Threading;
 using Android.Content;
+using Backend;
 using Com.Zenteza.Warren;
 using Com.Zenteza.Warren.Analytics;
 using Com.Zenteza.Warren.Error;
@@ -92,7 +93,11 @@ static partial class Jobs {
 		Console.WriteLine ($"SDK callbacks: native ad renders into {view}, again the same: {ReferenceEquals (view, nativeAd.RenderNativeView ())}");
 		nativeAd.FinishDisplayingAd ();
 		Console.WriteLine ($"SDK callbacks: after FinishDisplayingAd, a new view: {!ReferenceEquals (view, nativeAd.RenderNativeView ())}");
-		var analytics = JavaVM.Wrap<IAdAnalytics> (new com.zenteza.warren.analytics.RecordingAdAnalytics ())!;
-		Console.WriteLine ($"SDK callbacks: Ping failed for: {string.Join (", ", analytics.Ping (new [] { "https://ads.example/ping", "not a url" }))}");
+		using var backend = new AdBackend ();
+		backend.Reply ("/missing", 404, null);
+		var client = new com.zenteza.warren.ZentezaApiClient (backend.Url);
+		client.init ();
+		var analytics = JavaVM.Wrap<IAdAnalytics> (new com.zenteza.warren.analytics.ApiClientAdAnalytics (client))!;
+		Console.WriteLine ($"SDK callbacks: Ping failed for: {string.Join (", ", analytics.Ping (new [] { backend.Url + "tpat", backend.Url + "missing", "not a url" }))}");
 	}
 }

@@ -21,11 +21,14 @@ static partial class Jobs {
 		// API client: config, its Retry-After header, tracking pings, the User-Agent, wrapper frameworks.
 		client.Init ();
 		ZentezaApiClient.HeaderUa = "DraleRel-Example/1.0";
-		backend.Reply ("/config", 200, ("Retry-After", "2"));
+		backend.Reply ("/config", 200, "{\"om_enabled\": true}", ("Retry-After", "2"));
 		var response = client.Config ();
-		Console.WriteLine ($"config: {response}, retry after {client.GetRetryAfterHeaderValue (response)} ms");
+		Console.WriteLine ($"config: {response}, retry after {client.GetRetryAfterHeaderValue (response)} ms, OM enabled: {client.OmEnabled}");
 		Console.WriteLine ($"User-Agent received: {backend.Received.Last ().Headers ["User-Agent"]}");
-		backend.Reply ("/broken", 500);
+		backend.Reply ("/config", 200, "{\"om_enabled\": false}");
+		client.Config ();
+		Console.WriteLine ($"after a config without OM: OM enabled: {client.OmEnabled}");
+		backend.Reply ("/broken", 500, null);
 		Console.WriteLine ($"ping /tpat: {client.PingTPAT (backend.Url + "tpat?event=start")}, ping /broken: {client.PingTPAT (backend.Url + "broken")}");
 		Console.WriteLine ($"wrapper frameworks: {string.Join (", ", ZentezaApiClient.WrapperFramework.Values ().Select (f => f.ToString ()))}; ValueOf(\"unity\"): {ZentezaApiClient.WrapperFramework.ValueOf ("unity")}");
 

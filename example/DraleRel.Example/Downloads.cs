@@ -38,7 +38,7 @@ static partial class Jobs {
 
 	public static void Downloads ()
 	{
-		Console.WriteLine ("Asset downloads");
+		Console.WriteLine ($"Asset downloads (verification window {AssetDownloader.VerificationWindow} ms)");
 		var downloader = new AssetDownloader (2, null, new SDKExecutors ().UIExecutor);
 		downloader.Init ();
 		downloader.SetProgressStep (50);

@@ -1,6 +1,6 @@
 // Stand-in for the ad back end: an HTTP listener on 127.0.0.1 at a free port. It keeps every request
 // it receives (method, path with query, headers, body) for the caller to see, and answers each with
-// the body it was sent; the caller may say what status and headers a path answers with from now on.
+// the body it was sent; the caller may say what status, body and headers a path answers with from now on.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -15,7 +15,7 @@ namespace Backend {
 	public sealed class AdBackend : IDisposable {
 		readonly HttpListener listener = new HttpListener ();
 		readonly List<Request> received = new List<Request> ();
-		readonly Dictionary<string, (int Status, (string Name, string Value) [] Headers)> replies = new Dictionary<string, (int, (string, string) [])> ();
+		readonly Dictionary<string, (int Status, string? Body, (string Name, string Value) [] Headers)> replies = new Dictionary<string, (int, string?, (string, string) [])> ();
 
 		/// <summary>The base address, "http://127.0.0.1:port/": hand it to the client.</summary>
 		public string Url { get; }
@@ -32,11 +32,11 @@ namespace Backend {
 			new Thread (Serve) { IsBackground = true, Name = "AdBackend" }.Start ();
 		}
 
-		/// <summary>From now on, requests to this path (without query) answer with this status and these headers.</summary>
-		public void Reply (string path, int status, params (string Name, string Value) [] headers)
+		/// <summary>From now on, requests to this path (without query) answer with this status, body (null: the request's) and headers.</summary>
+		public void Reply (string path, int status, string? body, params (string Name, string Value) [] headers)
 		{
 			lock (replies)
-				replies [path] = (status, headers);
+				replies [path] = (status, body, headers);
 		}
 
 		/// <summary>Every request received so far, oldest first.</summary>
@@ -78,15 +78,15 @@ namespace Backend {
 				received.Add (new Request (c.Request.HttpMethod, c.Request.Url!.PathAndQuery, headers, body));
 				Monitor.PulseAll (received);
 			}
-			(int Status, (string Name, string Value) [] Headers) reply;
+			(int Status, string? Body, (string Name, string Value) [] Headers) reply;
 			lock (replies)
 				if (!replies.TryGetValue (c.Request.Url.AbsolutePath, out reply))
-					reply = (200, Array.Empty<(string, string)> ());
+					reply = (200, null, Array.Empty<(string, string)> ());
 			c.Response.StatusCode = reply.Status;
 			foreach (var (name, value) in reply.Headers)
 				c.Response.Headers [name] = value;
 			c.Response.ContentType = c.Request.ContentType ?? "text/plain";
-			var bytes = c.Request.ContentEncoding.GetBytes (body);
+			var bytes = c.Request.ContentEncoding.GetBytes (reply.Body ?? body);
 			c.Response.ContentLength64 = bytes.Length;
 			c.Response.OutputStream.Write (bytes);
 			c.Response.Close ();

@@ -165,6 +165,7 @@ namespace Java.Lang {
 
 	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
 	public interface IRunnable : IJavaObject {
+		[Register ("run", "()V", "")]
 		void Run ();
 	}
 

@@ -622,9 +622,7 @@ namespace Java.Interop {
 				if (reg is { } found && !string.IsNullOrEmpty (found.Connector))
 					return CallConnector (peer, found.Declaring, found.Connector, sig, args);
 				if (target is IJavaPeerable) {
-					var m = reg?.Method ?? peer.GetType ().GetMethods (All).FirstOrDefault (x => string.Equals (x.Name, name, StringComparison.OrdinalIgnoreCase) && x.GetParameters ().Length == args.Length);
-					if (m == null)
-						throw new java.lang.RuntimeException ($"{peer.GetType ()} has no {name}{sig}");
+					var m = reg?.Method ?? throw new java.lang.NoSuchMethodError ($"{ClassName (target)}.{name}{sig}");
 					var ps = m.GetParameters ();
 					var margs = args.Select ((a, i) => FromJava (a, ps [i].ParameterType)).ToArray ();
 					return ToJava (Unwrap (() => m.Invoke (peer, margs)));

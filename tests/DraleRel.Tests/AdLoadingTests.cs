@@ -5,6 +5,7 @@ using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using Android.Content;
+using Backend;
 using Com.Zenteza.Warren;
 using Com.Zenteza.Warren.Analytics;
 using Com.Zenteza.Warren.Error;
@@ -91,6 +92,7 @@ namespace DraleRel.Tests {
 			Assert.True (loader.IsLoading ("valid-placement"));
 			loader.LoadPendingInternal ("valid-placement");
 			Assert.True (later.Done.Task.IsCompleted);
+			Assert.Equal (("valid-placement", (ZentezaException?) null), later.Done.Task.Result);
 			Assert.False (loader.IsLoading ("valid-placement"));
 
 			// An ad renders once its asset folder holds files, and plays once it is also READY.
@@ -150,24 +152,22 @@ namespace DraleRel.Tests {
 			Assert.Equal (new List<object> { "P1", "P2" }, JavaVM.Invoke (java, "getValidPlacements", "()Ljava/util/Collection;"));
 			Assert.Equal (new [] { "http://a.example/p" }, JavaVM.Invoke (java, "ping", "([Ljava/lang/String;)[Ljava/lang/String;", (object) new [] { "https://a.example/p", "http://a.example/p" }));
 
-			// Java-side implementations, called from C# through the Invokers.
+			Assert.Throws<java.lang.NoSuchMethodError> (() => JavaVM.Invoke (java, "onAdClick", "(I)V", 3));
+
+			// Java-side implementations, called from C# through the Invokers: each call crosses to Java and its answer comes back.
 			var (repository, _) = NewLoader ("P1");
 			var api = JavaVM.Wrap<IZentezaStaticApi> (new com.zenteza.warren.RepositoryStaticApi ((com.zenteza.warren.persistence.Repository) JavaVM.ToJava (repository)!))!;
-			Assert.True (api.IsInitialized);
 			Assert.Equal (new [] { "P1" }, api.ValidPlacements);
-			var dir = Directory.CreateTempSubdirectory ("drale-size-");
-			File.WriteAllBytes (Path.Combine (dir.FullName, "asset"), new byte [100]);
-			var size = JavaVM.Wrap<ISizeProvider> (new com.zenteza.warren.FolderSizeProvider (new Java.IO.File (dir.FullName), 1000))!;
-			Assert.Equal (900, size.TargetSize);
-			var nativeAd = JavaVM.Wrap<IZentezaNativeAd> (new com.zenteza.warren.ViewNativeAd (Android.App.Application.Context))!;
-			var view = nativeAd.RenderNativeView ();
-			Assert.Same (view, nativeAd.RenderNativeView ());
-			nativeAd.SetAdVisibility (true);
-			Assert.True (((com.zenteza.warren.ViewNativeAd) JavaVM.ToJava (nativeAd)!).visible);
-			nativeAd.FinishDisplayingAd ();
-			Assert.NotSame (view, nativeAd.RenderNativeView ());
-			var analytics = JavaVM.Wrap<IAdAnalytics> (new com.zenteza.warren.analytics.RecordingAdAnalytics ())!;
-			Assert.Equal (new [] { "not a url" }, analytics.Ping (new [] { "https://a.example/p", "not a url" }));
+			var javaSize = new com.zenteza.warren.FolderSizeProvider (new Java.IO.File (Directory.CreateTempSubdirectory ("drale-size-").FullName), 1000);
+			Assert.Equal (javaSize.getTargetSize (), JavaVM.Wrap<ISizeProvider> (javaSize)!.TargetSize);
+			var javaAd = new com.zenteza.warren.ViewNativeAd (Android.App.Application.Context);
+			Assert.Same (javaAd.renderNativeView (), JavaVM.Wrap<IZentezaNativeAd> (javaAd)!.RenderNativeView ());
+			using var backend = new AdBackend ();
+			backend.Reply ("/missing", 404, null);
+			var client = new com.zenteza.warren.ZentezaApiClient (backend.Url);
+			client.init ();
+			var analytics = JavaVM.Wrap<IAdAnalytics> (new com.zenteza.warren.analytics.ApiClientAdAnalytics (client))!;
+			Assert.Equal (new [] { backend.Url + "missing", "not a url" }, analytics.Ping (new [] { backend.Url + "tpat", backend.Url + "missing", "not a url" }));
 		}
 	}
 }

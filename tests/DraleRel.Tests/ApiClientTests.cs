@@ -34,14 +34,18 @@ namespace DraleRel.Tests {
 			using var backend = new AdBackend ();
 			var client = NewClient (backend);
 			ZentezaApiClient.HeaderUa = "DraleRel-Tests/1.0";
-			backend.Reply ("/config", 200, ("Retry-After", "3"));
+			backend.Reply ("/config", 200, "{\"om_enabled\": true}", ("Retry-After", "3"));
 
 			var response = client.Config ();
+			Assert.True (client.OmEnabled);
 
 			Assert.Equal (200, ((com.zenteza.warren.network.Response) JavaVM.ToJava (response)!).code ());
 			Assert.Equal (3000, client.GetRetryAfterHeaderValue (response));
 			var config = Assert.Single (backend.Received);
 			Assert.Equal (("POST", "/config", "DraleRel-Tests/1.0"), (config.Method, config.Path, config.Headers ["User-Agent"]));
+			backend.Reply ("/config", 200, "{\"om_enabled\": false}");
+			client.Config ();
+			Assert.False (client.OmEnabled);
 			Assert.True (client.PingTPAT (backend.Url + "tpat?event=start"));
 			Assert.Equal ("GET", backend.Received.Last (r => r.Path == "/tpat?event=start").Method);
 			Assert.Equal (19, ZentezaApiClient.WrapperFramework.Values ().Length);
@@ -53,7 +57,7 @@ namespace DraleRel.Tests {
 		{
 			using var backend = new AdBackend ();
 			var client = NewClient (backend);
-			backend.Reply ("/gone", 404);
+			backend.Reply ("/gone", 404, null);
 			var closed = new AdBackend ();
 			closed.Dispose ();
 

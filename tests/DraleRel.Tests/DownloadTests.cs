@@ -83,6 +83,7 @@ namespace DraleRel.Tests {
 			Assert.All (listener.Progress, p => Assert.True (p.Start > 0));
 			Assert.Equal (100_000, listener.Progress.Last ().Size);
 			Assert.Empty (downloader.AllRequests);
+			Assert.Equal (com.zenteza.warren.downloader.AssetDownloader.VERIFICATION_WINDOW, AssetDownloader.VerificationWindow);
 
 			// The finished copy is cached while the cache is enabled: DropCache removes it.
 			Assert.True (downloader.CacheEnabled);

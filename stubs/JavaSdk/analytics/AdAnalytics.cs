@@ -1,7 +1,6 @@
 // Stand-in for the Java side of com.zenteza.warren.analytics.AdAnalytics: the interface, and an
-// analytics object that records the urls it pings (no network) and gives back those it could not
-// ping: any url that is not an absolute http or https url.
-using System;
+// analytics object that pings each url with a GET through the api client's pingTPAT and gives back
+// the urls whose ping failed.
 using System.Collections.Generic;
 
 namespace com.zenteza.warren.analytics {
@@ -9,19 +8,20 @@ namespace com.zenteza.warren.analytics {
 		string [] ping (string [] urls);
 	}
 
-	public class RecordingAdAnalytics : AdAnalytics {
-		public readonly List<object> pinged = new List<object> ();
+	public class ApiClientAdAnalytics : AdAnalytics {
+		readonly ZentezaApiClient client;
+
+		public ApiClientAdAnalytics (ZentezaApiClient client)
+		{
+			this.client = client;
+		}
 
 		public string [] ping (string [] urls)
 		{
 			var failed = new List<string> ();
-			foreach (var url in urls) {
-				if (Uri.TryCreate (url, UriKind.Absolute, out var uri) && (uri.Scheme == "http" || uri.Scheme == "https")) {
-					lock (pinged)
-						pinged.Add (url);
-				} else
+			foreach (var url in urls)
+				if (!client.pingTPAT (url))
 					failed.Add (url);
-			}
 			return failed.ToArray ();
 		}
 	}

@@ -19,6 +19,7 @@ namespace com.zenteza.warren.downloader {
 		const string ErrorSig = "(Lcom/zenteza/warren/downloader/AssetDownloadListener$DownloadError;Lcom/zenteza/warren/downloader/DownloadRequest;)V";
 		const string SuccessSig = "(Ljava/io/File;Lcom/zenteza/warren/downloader/DownloadRequest;)V";
 		static readonly HttpClient http = new HttpClient ();
+		public static readonly long VERIFICATION_WINDOW = 24L * 60 * 60 * 1000;
 
 		readonly DownloaderCache cache;
 		readonly long timeWindow;
@@ -42,7 +43,7 @@ namespace com.zenteza.warren.downloader {
 		}
 
 		public AssetDownloader (int concurrentDownloads, NetworkProvider networkProvider, ExecutorService uiExecutor)
-			: this (null, 0, concurrentDownloads, networkProvider, uiExecutor) { }
+			: this (null, VERIFICATION_WINDOW, concurrentDownloads, networkProvider, uiExecutor) { }
 
 		/// <summary>One request with its listener, run as a runnable on the executor.</summary>
 		sealed class Job : java.lang.Runnable {
