@@ -16,7 +16,6 @@ namespace com.zenteza.warren {
 		static object? eventListener;
 
 		public int requestedOrientation = SCREEN_ORIENTATION_UNSPECIFIED;
-		public AdContract.AdvertisementPresenter? presenter;
 		string? placementId;
 
 		public static void setEventListener (object? listener) => eventListener = listener;
@@ -48,7 +47,6 @@ namespace com.zenteza.warren {
 					return;
 				}
 				var presenter = (AdContract.AdvertisementPresenter) pair!.first!;
-				activity.presenter = presenter;
 				presenter.setEventListener (new Forwarder ());
 				presenter.attach (pair.second, null);
 				presenter.start ();

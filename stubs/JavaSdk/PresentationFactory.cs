@@ -41,19 +41,19 @@ namespace com.zenteza.warren {
 		/// <summary>A saved state (from saveState) is restored by the new presenter.</summary>
 		public void getFullScreenPresentation (Context context, string placementId, object? fullAdWidget, OptionsState? optionsState, object? closeDelegate, object? orientationDelegate, Bundle? savedState, object callback)
 		{
-			present (placementId, fullAdWidget, optionsState ?? (savedState == null ? null : new OptionsStateBundle (savedState)), callback);
+			present (placementId, optionsState ?? (savedState == null ? null : new OptionsStateBundle (savedState)), callback);
 		}
 
 		public void getNativeViewPresentation (string placementId, object? adConfig, object? closeDelegate, object callback)
 		{
-			present (placementId, null, null, callback);
+			present (placementId, null, callback);
 		}
 
 		public void saveState (Bundle bundle) => current?.generateSaveState (new OptionsStateBundle (bundle));
 
 		public void destroy () => current = null;
 
-		void present (string placementId, object? widget, OptionsState? state, object callback)
+		void present (string placementId, OptionsState? state, object callback)
 		{
 			var placement = ((List<object>) repository.loadValidPlacements ().get ()!).OfType<Placement> ()
 				.FirstOrDefault (p => p.columns.TryGetValue ("item_id", out var id) && (id as string) == placementId);
@@ -71,11 +71,11 @@ namespace com.zenteza.warren {
 			if (type == TYPE_MRAID) {
 				var presenter = new MRAIDAdPresenter (ad, placement, repository, null, null, webViewAPI, state, assetDir, null, null);
 				current = presenter;
-				pair = new Pair (presenter, new MRAIDAdView (widget));
+				pair = new Pair (presenter, new MRAIDAdView ());
 			} else {
 				var presenter = new LocalAdPresenter (ad, placement, repository, null, null, webViewAPI, state, assetDir, null);
 				current = presenter;
-				pair = new Pair (presenter, new LocalAdView (widget));
+				pair = new Pair (presenter, new LocalAdView ());
 			}
 			answer (callback, pair, null);
 		}

@@ -107,26 +107,26 @@ namespace com.zenteza.warren {
 		}
 
 		public sealed class WrapperFramework : java.lang.Enum {
-			public static readonly WrapperFramework admob = new WrapperFramework ("admob", 0);
-			public static readonly WrapperFramework adtoapp = new WrapperFramework ("adtoapp", 1);
-			public static readonly WrapperFramework aerserv = new WrapperFramework ("aerserv", 2);
-			public static readonly WrapperFramework air = new WrapperFramework ("air", 3);
-			public static readonly WrapperFramework appodeal = new WrapperFramework ("appodeal", 4);
-			public static readonly WrapperFramework cocos2dx = new WrapperFramework ("cocos2dx", 5);
-			public static readonly WrapperFramework corona = new WrapperFramework ("corona", 6);
-			public static readonly WrapperFramework dfp = new WrapperFramework ("dfp", 7);
-			public static readonly WrapperFramework fyber = new WrapperFramework ("fyber", 8);
-			public static readonly WrapperFramework heyzap = new WrapperFramework ("heyzap", 9);
-			public static readonly WrapperFramework ironsource = new WrapperFramework ("ironsource", 10);
-			public static readonly WrapperFramework marmalade = new WrapperFramework ("marmalade", 11);
-			public static readonly WrapperFramework max = new WrapperFramework ("max", 12);
-			public static readonly WrapperFramework mopub = new WrapperFramework ("mopub", 13);
-			public static readonly WrapperFramework none = new WrapperFramework ("none", 14);
-			public static readonly WrapperFramework tapdaq = new WrapperFramework ("tapdaq", 15);
-			public static readonly WrapperFramework unity = new WrapperFramework ("unity", 16);
-			public static readonly WrapperFramework upsight = new WrapperFramework ("upsight", 17);
-			public static readonly WrapperFramework vunglehbs = new WrapperFramework ("vunglehbs", 18);
-			WrapperFramework (string name, int ordinal) : base (name, ordinal) { }
+			public static readonly WrapperFramework admob = new WrapperFramework ("admob");
+			public static readonly WrapperFramework adtoapp = new WrapperFramework ("adtoapp");
+			public static readonly WrapperFramework aerserv = new WrapperFramework ("aerserv");
+			public static readonly WrapperFramework air = new WrapperFramework ("air");
+			public static readonly WrapperFramework appodeal = new WrapperFramework ("appodeal");
+			public static readonly WrapperFramework cocos2dx = new WrapperFramework ("cocos2dx");
+			public static readonly WrapperFramework corona = new WrapperFramework ("corona");
+			public static readonly WrapperFramework dfp = new WrapperFramework ("dfp");
+			public static readonly WrapperFramework fyber = new WrapperFramework ("fyber");
+			public static readonly WrapperFramework heyzap = new WrapperFramework ("heyzap");
+			public static readonly WrapperFramework ironsource = new WrapperFramework ("ironsource");
+			public static readonly WrapperFramework marmalade = new WrapperFramework ("marmalade");
+			public static readonly WrapperFramework max = new WrapperFramework ("max");
+			public static readonly WrapperFramework mopub = new WrapperFramework ("mopub");
+			public static readonly WrapperFramework none = new WrapperFramework ("none");
+			public static readonly WrapperFramework tapdaq = new WrapperFramework ("tapdaq");
+			public static readonly WrapperFramework unity = new WrapperFramework ("unity");
+			public static readonly WrapperFramework upsight = new WrapperFramework ("upsight");
+			public static readonly WrapperFramework vunglehbs = new WrapperFramework ("vunglehbs");
+			WrapperFramework (string name) : base (name) { }
 			public static WrapperFramework [] values () => new [] { admob, adtoapp, aerserv, air, appodeal, cocos2dx, corona, dfp, fyber, heyzap, ironsource, marmalade, max, mopub, none, tapdaq, unity, upsight, vunglehbs };
 			public static WrapperFramework valueOf (string name) => valueOf (values (), name);
 		}

@@ -7,7 +7,6 @@ namespace Android.Views {
 	[Register ("android/view/View", DoNotGenerateAcw = true)]
 	public class View : Java.Lang.Object {
 		public View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public View (Android.Content.Context context) { Context = context; }
-		public Android.Content.Context Context { get; } = null!;
+		public View (Android.Content.Context context) { }
 	}
 }

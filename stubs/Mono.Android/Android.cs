@@ -12,12 +12,9 @@ namespace Android.Content {
 		protected Context (string root)
 		{
 			FilesDir = new Java.IO.File (System.IO.Path.Combine (root, "files"));
-			CacheDir = new Java.IO.File (System.IO.Path.Combine (root, "cache"));
 			FilesDir.Mkdirs ();
-			CacheDir.Mkdirs ();
 		}
 		public Java.IO.File FilesDir { get; } = null!;
-		public Java.IO.File CacheDir { get; } = null!;
 	}
 
 	/// <summary>A row of named values, as android.content.ContentValues.</summary>

@@ -14,7 +14,6 @@ namespace Java.Interop {
 	public struct JniObjectReference {
 		public IntPtr Handle { get; }
 		public JniObjectReference (IntPtr handle) { Handle = handle; }
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	[StructLayout (LayoutKind.Explicit)]
@@ -30,17 +29,13 @@ namespace Java.Interop {
 		public JniArgumentValue (int value) { this = default; i = value; }
 		public JniArgumentValue (long value) { this = default; j = value; }
 		public JniArgumentValue (float value) { this = default; f = value; }
-		public JniArgumentValue (double value) { this = default; d = value; }
 		public JniArgumentValue (IntPtr value) { this = default; l = value; }
-		public JniArgumentValue (JniObjectReference value) { this = default; l = value.Handle; }
-		public JniArgumentValue (IJavaPeerable? value) { this = default; l = value?.PeerReference.Handle ?? IntPtr.Zero; }
 	}
 
 	public sealed class JniType {
 		readonly string name;
 		IntPtr handle;
 		internal JniType (string name) { this.name = name; }
-		public string Name => name;
 		public JniObjectReference PeerReference {
 			get {
 				if (handle == IntPtr.Zero)
@@ -53,16 +48,14 @@ namespace Java.Interop {
 	public class JniPeerMembers {
 		public JniPeerMembers (string jniPeerTypeName, Type managedPeerType)
 		{
-			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
 			JniPeerType = new JniType (jniPeerTypeName);
-			InstanceMethods = new JniInstanceMethods (this);
+			InstanceMethods = new JniInstanceMethods ();
 			StaticMethods = new JniStaticMethods (this);
-			InstanceFields = new JniInstanceFields (this);
+			InstanceFields = new JniInstanceFields ();
 			StaticFields = new JniStaticFields (this);
 		}
 
-		public string JniPeerTypeName { get; }
 		public Type ManagedPeerType { get; }
 		public JniType JniPeerType { get; }
 		public JniInstanceMethods InstanceMethods { get; }
@@ -80,8 +73,7 @@ namespace Java.Interop {
 	}
 
 	public sealed unsafe class JniInstanceMethods {
-		readonly JniPeerMembers members;
-		internal JniInstanceMethods (JniPeerMembers members) { this.members = members; }
+		internal JniInstanceMethods () { }
 
 		public JniObjectReference StartCreateInstance (string constructorSignature, Type declaringType, JniArgumentValue* parameters)
 		{
@@ -122,13 +114,11 @@ namespace Java.Interop {
 		public void InvokeVoidMethod (string key, JniArgumentValue* args) => Call (key, args);
 		public JniObjectReference InvokeObjectMethod (string key, JniArgumentValue* args) => new JniObjectReference (JavaVM.Handle (Call (key, args)));
 		public bool InvokeBooleanMethod (string key, JniArgumentValue* args) => (bool) Call (key, args)!;
-		public int InvokeInt32Method (string key, JniArgumentValue* args) => Convert.ToInt32 (Call (key, args));
 		public long InvokeInt64Method (string key, JniArgumentValue* args) => Convert.ToInt64 (Call (key, args));
 	}
 
 	public sealed class JniInstanceFields {
-		readonly JniPeerMembers members;
-		internal JniInstanceFields (JniPeerMembers members) { this.members = members; }
+		internal JniInstanceFields () { }
 
 		object? Get (string key, IJavaPeerable self) => JavaVM.GetField (self.PeerReference.Handle, key, false);
 		void Set (string key, IJavaPeerable self, object? value) => JavaVM.SetField (self.PeerReference.Handle, key, false, value);
@@ -138,8 +128,6 @@ namespace Java.Interop {
 		public JniObjectReference GetObjectValue (string key, IJavaPeerable self) => new JniObjectReference (JavaVM.Handle (Get (key, self)));
 		public void SetValue (string key, IJavaPeerable self, int value) => Set (key, self, value);
 		public void SetValue (string key, IJavaPeerable self, long value) => Set (key, self, value);
-		public void SetValue (string key, IJavaPeerable self, bool value) => Set (key, self, value);
-		public void SetValue (string key, IJavaPeerable self, float value) => Set (key, self, value);
 		public void SetValue (string key, IJavaPeerable self, JniObjectReference value) => Set (key, self, JavaVM.Get (value.Handle));
 	}
 
@@ -150,7 +138,6 @@ namespace Java.Interop {
 		object? Get (string key) => JavaVM.GetField (members.Class, key, true);
 		void Set (string key, object? value) => JavaVM.SetField (members.Class, key, true, value);
 
-		public int GetInt32Value (string key) => Convert.ToInt32 (Get (key));
 		public long GetInt64Value (string key) => Convert.ToInt64 (Get (key));
 		public JniObjectReference GetObjectValue (string key) => new JniObjectReference (JavaVM.Handle (Get (key)));
 		public void SetValue (string key, JniObjectReference value) => Set (key, JavaVM.Get (value.Handle));

@@ -131,9 +131,8 @@ namespace Java.Lang {
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
-	public abstract class Enum : Object, IComparable {
+	public abstract class Enum : Object {
 		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public int CompareTo (Object? o) => string.CompareOrdinal (ToString (), o?.ToString ());
 	}
 
 	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
@@ -147,20 +146,16 @@ namespace Java.Lang {
 				?? throw new ArgumentException ($"{type} has no Java class");
 			return GetObject<Class> (JNIEnv.FindClass (r.Name), JniHandleOwnership.DoNotTransfer)!;
 		}
-
-		public string Name => ((java.lang.Class) JavaVM.Get (Handle)!).Name.Replace ('/', '.');
 	}
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
 	public sealed class Integer : Object {
 		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Integer (int value) : base (JavaVM.Handle (value), JniHandleOwnership.TransferLocalRef) { }
 	}
 
 	[Register ("java/lang/Boolean", DoNotGenerateAcw = true)]
 	public sealed class Boolean : Object {
 		public Boolean (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public Boolean (bool value) : base (JavaVM.Handle (value), JniHandleOwnership.TransferLocalRef) { }
 	}
 
 	[Register ("java/lang/Runnable", "", "Java.Lang.IRunnableInvoker")]
@@ -226,7 +221,7 @@ namespace Java.IO {
 }
 
 namespace Java.Util.Concurrent {
-	[Register ("java/util/concurrent/Executor", "", "Java.Util.Concurrent.IExecutorInvoker")]
+	[Register ("java/util/concurrent/Executor")]
 	public interface IExecutor : IJavaObject {
 		void Execute (Java.Lang.IRunnable command);
 	}
@@ -237,12 +232,6 @@ namespace Java.Util.Concurrent {
 	[Register ("java/util/concurrent/ExecutorService", DoNotGenerateAcw = true)]
 	internal sealed class IExecutorServiceInvoker : Java.Lang.Object, IExecutorService {
 		public IExecutorServiceInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public void Execute (Java.Lang.IRunnable command) => JavaVM.Invoke (JavaVM.Get (Handle)!, "execute", "(Ljava/lang/Runnable;)V", JavaVM.ToJava (command));
-	}
-
-	[Register ("java/util/concurrent/Executor", DoNotGenerateAcw = true)]
-	internal sealed class IExecutorInvoker : Java.Lang.Object, IExecutor {
-		public IExecutorInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 		public void Execute (Java.Lang.IRunnable command) => JavaVM.Invoke (JavaVM.Get (Handle)!, "execute", "(Ljava/lang/Runnable;)V", JavaVM.ToJava (command));
 	}
 }

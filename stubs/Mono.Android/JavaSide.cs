@@ -6,7 +6,6 @@ namespace java.lang {
 	/// <summary>The one Java-side throwable base: every Java exception is one of these.</summary>
 	public class Throwable : System.Exception {
 		public Throwable (string? message = null, System.Exception? cause = null) : base (message, cause) { }
-		public virtual string? getMessage () => Message;
 	}
 	public class Exception : Throwable { public Exception (string? message = null, System.Exception? cause = null) : base (message, cause) { } }
 	public class RuntimeException : Exception { public RuntimeException (string? message = null, System.Exception? cause = null) : base (message, cause) { } }
@@ -32,7 +31,6 @@ namespace java.lang {
 
 namespace java.io {
 	public class IOException : java.lang.Exception { public IOException (string? message = null, System.Exception? cause = null) : base (message, cause) { } }
-	public class FileNotFoundException : IOException { public FileNotFoundException (string? message = null) : base (message) { } }
 }
 
 namespace java.util.zip {
@@ -56,13 +54,11 @@ namespace java.util.concurrent {
 }
 
 namespace java.lang {
-	/// <summary>Base of Java-side enums: each constant is one object, with its name and ordinal.</summary>
+	/// <summary>Base of Java-side enums: each constant is one object, with its name.</summary>
 	public abstract class Enum {
 		readonly string _name;
-		readonly int _ordinal;
-		protected Enum (string name, int ordinal) { _name = name; _ordinal = ordinal; }
+		protected Enum (string name) { _name = name; }
 		public string name () => _name;
-		public int ordinal () => _ordinal;
 		public override string ToString () => _name;
 
 		protected static T valueOf<T> (T [] values, string? name) where T : Enum

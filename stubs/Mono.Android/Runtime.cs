@@ -17,7 +17,6 @@ namespace Android.Runtime {
 		public string? Signature { get; set; }
 		public string? Connector { get; set; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	public enum JniHandleOwnership {
@@ -51,7 +50,6 @@ namespace Android.Runtime {
 		public JValue (int value) { this = default; i = value; }
 		public JValue (long value) { this = default; j = value; }
 		public JValue (float value) { this = default; f = value; }
-		public JValue (double value) { this = default; d = value; }
 		public JValue (IntPtr value) { this = default; l = value; }
 		public JValue (IJavaObject? value) { this = default; l = value?.Handle ?? IntPtr.Zero; }
 	}

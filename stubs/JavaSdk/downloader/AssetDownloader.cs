@@ -110,11 +110,8 @@ namespace com.zenteza.warren.downloader {
 			Stream from;
 			try {
 				from = Open (request.url, out progress.sizeBytes);
-			} catch (HttpStatus e) {
-				OnError (job, e.code, new Downloader.RequestException ($"HTTP {e.code} for {request.url}"));
-				return;
 			} catch (Exception e) when (e is IOException or UnauthorizedAccessException or HttpRequestException) {
-				OnError (job, -1, e is FileNotFoundException or DirectoryNotFoundException ? new java.io.FileNotFoundException (e.Message) : new java.io.IOException (e.Message));
+				OnError (job);
 				return;
 			}
 			long bytes = 0;
@@ -139,7 +136,7 @@ namespace com.zenteza.warren.downloader {
 					}
 				}
 			} catch (Exception e) when (e is IOException or UnauthorizedAccessException) {
-				OnError (job, -1, new java.io.IOException (e.Message));
+				OnError (job);
 				return;
 			}
 			if (job.cancelled) {
@@ -158,11 +155,6 @@ namespace com.zenteza.warren.downloader {
 			JavaVM.Invoke (job.listener, "onSuccess", SuccessSig, new Java.IO.File (request.path), request);
 		}
 
-		sealed class HttpStatus : Exception {
-			public readonly int code;
-			public HttpStatus (int code) { this.code = code; }
-		}
-
 		static Stream Open (string url, out long size)
 		{
 			var uri = Source (url);
@@ -172,8 +164,7 @@ namespace com.zenteza.warren.downloader {
 				return s;
 			}
 			var response = http.GetAsync (uri, HttpCompletionOption.ResponseHeadersRead).GetAwaiter ().GetResult ();
-			if (!response.IsSuccessStatusCode)
-				throw new HttpStatus ((int) response.StatusCode);
+			response.EnsureSuccessStatusCode ();
 			size = response.Content.Headers.ContentLength ?? -1;
 			return response.Content.ReadAsStream ();
 		}
@@ -181,10 +172,10 @@ namespace com.zenteza.warren.downloader {
 		void OnProgress (Job job, AssetDownloadListener.Progress progress)
 			=> JavaVM.Invoke (job.listener, "onProgress", ProgressSig, AssetDownloadListener.Progress.copy (progress), job.request);
 
-		void OnError (Job job, int serverCode, java.lang.Throwable cause)
+		void OnError (Job job)
 		{
 			job.finished = true;
-			JavaVM.Invoke (job.listener, "onError", ErrorSig, new AssetDownloadListener.DownloadError (serverCode, cause), job.request);
+			JavaVM.Invoke (job.listener, "onError", ErrorSig, new AssetDownloadListener.DownloadError (), job.request);
 		}
 
 		void Cancelled (Job job, AssetDownloadListener.Progress progress)

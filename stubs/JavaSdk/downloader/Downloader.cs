@@ -49,17 +49,8 @@ namespace com.zenteza.warren.downloader {
 			};
 		}
 
-		/// <summary>Why a download failed: the server's status code (-1 for a file) and the cause.</summary>
-		public class DownloadError {
-			public readonly int serverCode;
-			public readonly java.lang.Throwable cause;
-
-			public DownloadError (int serverCode, java.lang.Throwable cause)
-			{
-				this.serverCode = serverCode;
-				this.cause = cause;
-			}
-		}
+		/// <summary>That a download failed.</summary>
+		public class DownloadError { }
 	}
 
 	/// <summary>Where to fetch (a path, a file: url or an http: url on this machine) and where to save.</summary>

@@ -4,11 +4,6 @@ using Android.Content;
 
 namespace com.zenteza.warren.persistence {
 	public class CacheManager {
-		readonly Context context;
-
-		public CacheManager (Context context)
-		{
-			this.context = context;
-		}
+		public CacheManager (Context context) { }
 	}
 }
