@@ -125,7 +125,7 @@ namespace DraleRel.Tests {
 		[Fact]
 		public void SdkCallbacks_ReachCSharpFromJavaAndJavaSideImplementationsAnswerCSharp ()
 		{
-			JavaVM.Start ();
+			TestApp.Start ();
 			var sdk = new Sdk ();
 			var java = JavaVM.ToJava (sdk)!;
 			JavaVM.Invoke (java, "onSuccess", "()V");

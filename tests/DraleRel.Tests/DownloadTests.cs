@@ -38,7 +38,7 @@ namespace DraleRel.Tests {
 
 		static AssetDownloader NewDownloader (int concurrent)
 		{
-			JavaVM.Start ();
+			TestApp.Start ();
 			return new AssetDownloader (concurrent, null, new Com.Zenteza.Warren.Utility.SDKExecutors ().UIExecutor);
 		}
 

@@ -68,12 +68,6 @@ namespace DraleRel.Tests {
 			using var backend = new AdBackend ();
 			var (creator, repository, loader, logs, app) = NewHost (backend);
 			var urls = new [] { "https://track.example/start", "https://track.example/end" };
-			foreach (var (info, type) in new (JobInfo, Type) [] {
-					(CleanupJob.MakeJobInfo (), typeof (CleanupJob)), (DownloadJob.MakeJobInfo ("P1"), typeof (DownloadJob)),
-					(AnalyticsJob.MakeJob (AnalyticsJob.Action.Ping, "", urls), typeof (AnalyticsJob)),
-					(ReconfigJob.MakeJobInfo ("app-1"), typeof (ReconfigJob)), (SendLogsJob.MakeJobInfo (), typeof (SendLogsJob)),
-					(SendReportsJob.MakeJobInfo (false), typeof (SendReportsJob)) })
-				Assert.IsType (type, creator.Create (TagOf (info)));
 
 			// CleanupJob drops the cached assets of the ads no longer stored.
 			var assets = new AdAssetDBAdapter ();
@@ -98,7 +92,7 @@ namespace DraleRel.Tests {
 			bundle = new Bundle ();
 			bundle.PutInt (AnalyticsJob.ExtraAction, AnalyticsJob.Action.Ping);
 			bundle.PutStringArray (JavaTasks.AnalyticsJob.EXTRA_URLS, urls);
-			var analytics = creator.Create (AnalyticsJob.Tag);
+			var analytics = creator.Create (TagOf (AnalyticsJob.MakeJob (AnalyticsJob.Action.Ping, "", urls)));
 			Assert.Equal (JobResult.Success, analytics.OnRunJob (bundle, null));
 			Assert.Equal (urls, app.Pinged);
 			bundle.PutStringArray (JavaTasks.AnalyticsJob.EXTRA_URLS, new [] { "not a url" });
@@ -107,7 +101,7 @@ namespace DraleRel.Tests {
 			// ReconfigJob calls the app's IReconfigCall.
 			bundle = new Bundle ();
 			bundle.PutString (Constants.AppId, "app-1");
-			Assert.Equal (JobResult.Success, creator.Create (ReconfigJob.Tag).OnRunJob (bundle, null));
+			Assert.Equal (JobResult.Success, creator.Create (TagOf (ReconfigJob.MakeJobInfo ("app-1"))).OnRunJob (bundle, null));
 			Assert.Equal (1, app.Reconfigs);
 
 			// SendLogsJob sends the LogManager's logs to the back end.

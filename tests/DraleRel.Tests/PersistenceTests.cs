@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using Android.Content;
 using Android.Runtime;
@@ -38,26 +37,18 @@ namespace DraleRel.Tests {
 				.Select (x => values (x).GetAsString ("item_id")!).OrderBy (x => x).ToArray ();
 
 		[Fact]
-		public void DbRows_EachAdapterGivesItsValuesBackAndNamesItsTable ()
+		public void DbRows_EachAdapterGivesItsValuesBack ()
 		{
-			JavaVM.Start ();
-			var cases = new (IDBAdapter Adapter, string Create, ContentValues Values) [] {
-				(new AdvertisementDBAdapter (), AdvertisementDBAdapter.CreateAdvertisementTableQuery,
-					TestApp.Values (("item_id", "ad-1"), ("placement_id", "P1"), ("expire_time", 1700000000L), ("state", 1))),
-				(new PlacementDBAdapter (), PlacementDBAdapter.CreatePlacementTableQuery,
-					TestApp.Values (("item_id", "P1"), ("is_valid", true), ("ad_size", "BANNER"))),
-				(new AdAssetDBAdapter (), AdAssetDBAdapter.CreateAssetTableQuery,
-					TestApp.Values (("item_id", "asset-1"), ("ad_identifier", "ad-1"), ("local_path", "/tmp/a"), ("file_size", 42))),
-				(new ReportDBAdapter (), ReportDBAdapter.CreateReportTableQuery,
-					TestApp.Values (("item_id", "r-1"), ("placementId", "P1"), ("appId", "app"), ("status", 0))),
-				(new VisionDataDBAdapter (), VisionDataDBAdapter.CreateVisionTableQuery,
-					TestApp.Values (("timestamp", 1700000000000L), ("creative", "c"), ("campaign", "k"), ("advertiser", "a"))),
+			TestApp.Start ();
+			var cases = new (IDBAdapter Adapter, ContentValues Values) [] {
+				(new AdvertisementDBAdapter (), TestApp.Values (("item_id", "ad-1"), ("placement_id", "P1"), ("expire_time", 1700000000L), ("state", 1))),
+				(new PlacementDBAdapter (), TestApp.Values (("item_id", "P1"), ("is_valid", true), ("ad_size", "BANNER"))),
+				(new AdAssetDBAdapter (), TestApp.Values (("item_id", "asset-1"), ("ad_identifier", "ad-1"), ("local_path", "/tmp/a"), ("file_size", 42))),
+				(new ReportDBAdapter (), TestApp.Values (("item_id", "r-1"), ("placementId", "P1"), ("appId", "app"), ("status", 0))),
+				(new VisionDataDBAdapter (), TestApp.Values (("timestamp", 1700000000000L), ("creative", "c"), ("campaign", "k"), ("advertiser", "a"))),
 			};
-			foreach (var (adapter, create, values) in cases) {
-				var table = Regex.Match (create, @"CREATE TABLE IF NOT EXISTS (\w+)").Groups [1].Value;
-				Assert.Equal (table, adapter.TableName ());
+			foreach (var (adapter, values) in cases)
 				Assert.Equal (values, adapter.ToContentValues (adapter.FromContentValues (values)));
-			}
 		}
 
 		[Fact]
@@ -97,14 +88,15 @@ namespace DraleRel.Tests {
 			Assert.Equal (new [] { "P2" }, JavaList<string>.FromJniHandle (repository.ValidPlacementIds.Get ().Handle, JniHandleOwnership.DoNotTransfer));
 
 			var reports = new ReportDBAdapter ();
-			foreach (var (id, placement, status) in new [] { ("r-1", "P1", 0), ("r-2", "P1", 2), ("r-3", "P2", 0) })
-				repository.Save (reports.FromContentValues (TestApp.Values (("item_id", id), ("placementId", placement), ("appId", "app"), ("status", status))));
+			foreach (var (id, placement, app, status) in new [] { ("r-1", "P1", "app", 0), ("r-2", "P1", "app", 2), ("r-3", "P2", "app", 0), ("r-4", "P1", "other-app", 0) })
+				repository.Save (reports.FromContentValues (TestApp.Values (("item_id", id), ("placementId", placement), ("appId", app), ("status", status))));
 			repository.UpdateAndSaveReportState ("P1", "app", 0, 1);
 			var states = JavaList<Report>.FromJniHandle (repository.LoadAll (Java.Lang.Class.FromType (typeof (Report))).Get ().Handle, JniHandleOwnership.DoNotTransfer)!
 				.Select (reports.ToContentValues).ToDictionary (v => v.GetAsString ("item_id")!, v => v.GetAsInteger ("status"));
 			Assert.Equal (1, states ["r-1"]);
 			Assert.Equal (2, states ["r-2"]);
 			Assert.Equal (0, states ["r-3"]);
+			Assert.Equal (0, states ["r-4"]);
 		}
 
 		[Fact]

@@ -82,6 +82,8 @@ namespace DraleRel.Tests {
 			Assert.False (mraid.HandleExit ());
 			mraid.SetAdVisibility (true);
 			Assert.True (web.Visible);
+			mraid.SetAdVisibility (false);
+			Assert.False (web.Visible);
 			mraid.OnMraidAction ("close");
 			Assert.True (mraid.HandleExit ());
 			Assert.Equal (new [] { "start=", "close=", "end=close" }, mraidEvents);

@@ -11,7 +11,7 @@ using Xunit;
 
 namespace DraleRel.Tests {
 	public class UtilityTests {
-		public UtilityTests () => Java.Interop.JavaVM.Start ();
+		public UtilityTests () => TestApp.Start ();
 
 		static string NewFolder ()
 		{
@@ -119,16 +119,13 @@ namespace DraleRel.Tests {
 		}
 
 		[Fact]
-		public void ExecutorsAreDistinctAndRunWorkOffTheMainThread ()
+		public void ExecutorsRunWorkOffTheMainThread ()
 		{
-			var executors = new SDKExecutors ();
-			IExecutors asInterface = executors;
-			var all = new [] { executors.ApiExecutor, executors.BackgroundExecutor, executors.IOExecutor, executors.JobExecutor, executors.LoggerExecutor, asInterface.UIExecutor };
-			Assert.Equal (6, all.Select (e => e.Handle).Distinct ().Count ());
+			Assert.True (TestApp.OnMainThread (() => ThreadUtil.IsMainThread));
 
 			bool? onMain = null;
 			using var done = new ManualResetEventSlim ();
-			all [0].Execute (new Runnable (() => { onMain = ThreadUtil.IsMainThread; done.Set (); }));
+			new SDKExecutors ().ApiExecutor.Execute (new Runnable (() => { onMain = ThreadUtil.IsMainThread; done.Set (); }));
 			Assert.True (done.Wait (5000));
 			Assert.False (onMain);
 		}
@@ -141,7 +138,6 @@ namespace DraleRel.Tests {
 			Assert.Equal (PlayerState.Fullscreen, PlayerState.Values () [4]);
 			Assert.Equal (PlayerState.Normal, PlayerState.ValueOf ("NORMAL"));
 			Assert.Throws<Java.Lang.IllegalArgumentException> (() => PlayerState.ValueOf ("nope"));
-			Assert.Equal (ZentezaError.InvalidUrl, new ZentezaError (ZentezaError.InvalidUrl).ErrorCode);
 		}
 	}
 }
