@@ -22,7 +22,6 @@ namespace Java.Interop {
 		[FieldOffset (0)] internal IntPtr l;
 		[FieldOffset (0)] internal int i;
 		[FieldOffset (0)] internal float f;
-		[FieldOffset (0)] internal double d;
 		[FieldOffset (0)] internal byte z;
 
 		public JniArgumentValue (bool value) { this = default; z = value ? (byte) 1 : (byte) 0; }

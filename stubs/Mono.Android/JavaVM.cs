@@ -610,7 +610,8 @@ namespace Java.Interop {
 		/// <summary>
 		/// Java-side code calls a method of a Java object: a managed-made peer answers through the
 		/// connector of its [Register] member (the binding's n_ handler runs), a stand-in platform
-		/// interface with no connector by reflection; otherwise the Java-side member runs.
+		/// interface with no connector by reflection; otherwise the Java-side member runs. A name and
+		/// descriptor that nothing registers or declares is a java.lang.NoSuchMethodError.
 		/// </summary>
 		public static object? Invoke (object target, string name, string sig, params object? [] args)
 		{
@@ -629,7 +630,7 @@ namespace Java.Interop {
 				}
 			}
 			var jm = FindMethod (target.GetType (), name, sig, false)
-				?? throw new java.lang.RuntimeException ($"NoSuchMethodError: {ClassName (target)}.{name}{sig}");
+				?? throw new java.lang.NoSuchMethodError ($"{ClassName (target)}.{name}{sig}");
 			return Unwrap (() => jm.Invoke (target, Coerce (jm.GetParameters (), args)));
 		}
 

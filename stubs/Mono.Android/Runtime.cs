@@ -43,7 +43,6 @@ namespace Android.Runtime {
 		[FieldOffset (0)] internal IntPtr l;
 		[FieldOffset (0)] internal int i;
 		[FieldOffset (0)] internal float f;
-		[FieldOffset (0)] internal double d;
 		[FieldOffset (0)] internal byte z;
 
 		public JValue (bool value) { this = default; z = value ? (byte) 1 : (byte) 0; }
