@@ -5,7 +5,6 @@ using System.IO.Compression;
 using System.Linq;
 using System.Threading;
 using Com.Iab.Omid.Library.Zenteza.Adsession.Media;
-using Com.Zenteza.Warren.Error;
 using Com.Zenteza.Warren.Utility;
 using Xunit;
 
