@@ -151,8 +151,8 @@ namespace Com.Zenteza.Warren {
 						SetEventListener,
 						__h => __h.OnNextHandler += value);
 			}
-			// Removing the last Next handler also clears the listener used by Error, since both
-			// share one implementor.
+			// Removing the last Next handler clears the Java listener only if no Error handler is
+			// left, since both share one implementor.
 			remove {
 				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Zenteza.Warren.UI.Contract.IAdContractAdvertisementPresenterEventListener, global::Com.Zenteza.Warren.UI.Contract.IAdContractAdvertisementPresenterEventListenerImplementor> (
 						ref weak_implementor_SetEventListener,

@@ -261,8 +261,8 @@ namespace Com.Zenteza.Warren.Model
             public const string ColumnDelay = "delay";
 
             /// <summary>
-            /// Unlike the other columns, this value carries a "column_" prefix, and the table text
-            /// uses the same prefixed name.
+            /// Like COLUMN_OM_SDK_EXTRA_VAST and unlike the other columns, this value carries a
+            /// "column_" prefix, and the table text uses the same prefixed name.
             /// </summary>
             [global::Android.Runtime.Register("COLUMN_ENABLE_OM_SDK")]
             public const string ColumnEnableOmSdk = "column_enable_om_sdk";

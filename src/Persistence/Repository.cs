@@ -133,7 +133,7 @@ namespace Com.Zenteza.Warren.Persistence {
 					__args [2] = new JniArgumentValue ((ioExecutor == null) ? IntPtr.Zero : ((global::Java.Lang.Object) ioExecutor).Handle);
 					__args [3] = new JniArgumentValue ((uiExecutor == null) ? IntPtr.Zero : ((global::Java.Lang.Object) uiExecutor).Handle);
 					// The version is passed through unchanged as a Java int. The Version constant
-					// below is one value callers may supply.
+					// above is one value callers may supply.
 					__args [4] = new JniArgumentValue (version);
 					var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Lcom/zenteza/warren/persistence/Designer;Ljava/util/concurrent/ExecutorService;Ljava/util/concurrent/ExecutorService;I)V", GetType (), __args);
 					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);

@@ -93,7 +93,7 @@ namespace Com.Zenteza.Warren.Tasks
 		public static unsafe global::Com.Zenteza.Warren.Tasks.JobInfo MakeJob (int action, string body, string[] urls)
 		{
 			// Both conversions run before the try, so a failure in NewArray leaves the body string
-			// reference to be released only by the garbage collector.
+			// reference unfreed by the finally.
 			IntPtr native_body = JNIEnv.NewString (body);
 			IntPtr native_urls = JNIEnv.NewArray (urls);
 			try {

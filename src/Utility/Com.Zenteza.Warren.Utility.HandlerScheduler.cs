@@ -8,7 +8,7 @@ namespace Com.Zenteza.Warren.Utility {
 	public class HandlerScheduler : global::Java.Lang.Object, global::Com.Zenteza.Warren.Utility.IScheduler {
 		/// <summary>
 		/// Java calls to the overridable methods below come back into managed code through the n_
-		/// callbacks named in each Register attribute.
+		/// callbacks that the handler named in each Register attribute builds.
 		/// </summary>
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/zenteza/warren/utility/HandlerScheduler", typeof (HandlerScheduler));
 

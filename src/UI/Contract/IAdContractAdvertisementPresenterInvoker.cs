@@ -109,8 +109,8 @@ namespace Com.Zenteza.Warren.UI.Contract
 				id_detach_I = JNIEnv.GetMethodID (class_ref, "detach", "(I)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			// Calls through the interface method ID, so the Java object's own implementation of
-			// detach is the one that runs.
+			// Calls through the method ID of the object's class, so the Java object's own
+			// implementation of detach is the one that runs.
 			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_detach_I, __args);
 		}
 

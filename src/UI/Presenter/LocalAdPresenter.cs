@@ -741,7 +741,7 @@ namespace Com.Zenteza.Warren.UI.Presenter {
 		}
 
 		/// <summary>
-		/// All Java method and field lookups below go through this object, keyed by the Java class
+		/// All Java method and field lookups here go through this object, keyed by the Java class
 		/// name. That name must stay identical to the one in the class's Register attribute.
 		/// </summary>
 		static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/zenteza/warren/ui/presenter/LocalAdPresenter", typeof (LocalAdPresenter));
