@@ -807,8 +807,7 @@ namespace Com.Zenteza.Warren.Downloader {
 			{
 				if (id_hashCode == IntPtr.Zero)
 					id_hashCode = JNIEnv.GetMethodID (class_ref, "hashCode", "()I");
-				int __ret = JNIEnv.CallIntMethod (Handle, id_hashCode);
-				return __ret;
+				return JNIEnv.CallIntMethod (Handle, id_hashCode);
 			}
 
 			static Delegate cb_toString;

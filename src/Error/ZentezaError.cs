@@ -59,14 +59,14 @@ namespace Com.Zenteza.Warren.Error {
 		/// The Java constructor takes a single int; no Throwable is chained.
 		/// </summary>
 		[Register (".ctor", "(I)V", "")]
-		public unsafe ZentezaError (int cause) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe ZentezaError (int code) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string signature = "(I)V";
 			// Skips creation when a derived constructor already produced the Java object.
 			if (Handle != IntPtr.Zero)
 				return;
 			JniArgumentValue* args = stackalloc JniArgumentValue [1];
-			args [0] = new JniArgumentValue (cause);
+			args [0] = new JniArgumentValue (code);
 			var reference = _members.InstanceMethods.StartCreateInstance (signature, GetType (), args);
 			SetHandle (reference.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (signature, this, args);

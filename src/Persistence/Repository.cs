@@ -236,10 +236,10 @@ namespace Com.Zenteza.Warren.Persistence {
 		/// The item arrives as a plain Java object. Any typed wrapper must be obtained by the
 		/// override itself.
 		/// </summary>
-		static void n_Delete_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_r)
+		static void n_Delete_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_item)
 		{
 			global::Com.Zenteza.Warren.Persistence.Repository __this = global::Java.Lang.Object.GetObject<global::Com.Zenteza.Warren.Persistence.Repository> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_r, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_item, JniHandleOwnership.DoNotTransfer);
 			__this.Delete (p0);
 		}
 #pragma warning restore 0169
@@ -250,21 +250,21 @@ namespace Com.Zenteza.Warren.Persistence {
 		/// </summary>
 		[Register ("delete", "(Ljava/lang/Object;)V", "GetDelete_Ljava_lang_Object_Handler")]
 		[global::Java.Interop.JavaTypeParameters (new string [] {"T"})]
-		public unsafe virtual void Delete (global::Java.Lang.Object r)
+		public unsafe virtual void Delete (global::Java.Lang.Object item)
 		{
 			const string __id = "delete.(Ljava/lang/Object;)V";
 			// ToLocalJniHandle creates a local reference that this method owns. It is deleted in
 			// finally, so a throwing Java call does not leak local references.
-			IntPtr native_r = JNIEnv.ToLocalJniHandle (r);
+			IntPtr native_item = JNIEnv.ToLocalJniHandle (item);
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
-				__args [0] = new JniArgumentValue (native_r);
+				__args [0] = new JniArgumentValue (native_item);
 				_members.InstanceMethods.InvokeVirtualVoidMethod (__id, this, __args);
 			} finally {
-				JNIEnv.DeleteLocalRef (native_r);
-				// Keeps r reachable until after the Java call. Without it the collector could
-				// finalize r while Java still uses the handle taken from it.
-				GC.KeepAlive (r);
+				JNIEnv.DeleteLocalRef (native_item);
+				// Keeps item reachable until after the Java call. Without it the collector could
+				// finalize item while Java still uses the handle taken from it.
+				GC.KeepAlive (item);
 			}
 		}
 

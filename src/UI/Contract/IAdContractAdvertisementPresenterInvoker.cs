@@ -325,11 +325,7 @@ namespace Com.Zenteza.Warren.UI.Contract
 			// DoNotTransfer here means the Java string stays owned by the caller; only a managed
 			// copy is made.
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			// OnMraidAction belongs to the IMraidHandler interface, so the presenter is cast to
-			// that interface before the call; this cast throws if the instance does not implement
-			// it.
-			global::JavascriptBridge.IMraidHandler __this_a = (global::JavascriptBridge.IMraidHandler) __this;
-			__this_a.OnMraidAction (p0);
+			__this.OnMraidAction (p0);
 		}
 #pragma warning restore 0169
 

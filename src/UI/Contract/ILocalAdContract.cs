@@ -287,8 +287,7 @@ namespace Com.Zenteza.Warren.UI.Contract {
 		{
 			global::Com.Zenteza.Warren.UI.Contract.ILocalAdContractLocalPresenter __this = global::Java.Lang.Object.GetObject<global::Com.Zenteza.Warren.UI.Contract.ILocalAdContractLocalPresenter> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::JavascriptBridge.IMraidHandler __this_a = (global::JavascriptBridge.IMraidHandler) __this;
-			__this_a.OnMraidAction (p0);
+			__this.OnMraidAction (p0);
 		}
 #pragma warning restore 0169
 
