@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Android.Content {
 	/// <summary>An app's context, with its folders under a temporary directory.</summary>
@@ -68,6 +69,12 @@ namespace Android.App {
 			}
 		}
 	}
+
+	/// <summary>An activity: the binding's subclasses get their Java side from stubs/JavaSdk.</summary>
+	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
+	public class Activity : Android.Content.Context {
+		public Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
 }
 
 namespace Android.OS {
@@ -93,5 +100,40 @@ namespace Android.OS {
 	[Register ("android/os/Handler", DoNotGenerateAcw = true)]
 	public class Handler : Java.Lang.Object {
 		public Handler (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.Views {
+	[Register ("android/view/View", DoNotGenerateAcw = true)]
+	public class View : Java.Lang.Object {
+		public View (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public View (Android.Content.Context context) { }
+	}
+}
+
+namespace Android.Webkit {
+	[Register ("android/webkit/WebView", DoNotGenerateAcw = true)]
+	public class WebView : Android.Views.View {
+		public WebView (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public WebView (Android.Content.Context context) : base (context) { }
+	}
+}
+
+namespace Android.Util {
+	/// <summary>A pair of two Java objects, as android.util.Pair: Java-side code reads first/second.</summary>
+	[Register ("android/util/Pair", DoNotGenerateAcw = true)]
+	public class Pair : Java.Lang.Object {
+		public readonly object? first;
+		public readonly object? second;
+
+		public Pair (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+		public Pair (object? first, object? second)
+		{
+			this.first = JavaVM.ToJava (first);
+			this.second = JavaVM.ToJava (second);
+		}
+
+		public Java.Lang.Object? First => (Java.Lang.Object?) JavaVM.FromJava (first, typeof (Java.Lang.Object));
+		public Java.Lang.Object? Second => (Java.Lang.Object?) JavaVM.FromJava (second, typeof (Java.Lang.Object));
 	}
 }

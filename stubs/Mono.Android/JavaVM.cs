@@ -114,7 +114,7 @@ namespace Java.Interop {
 		internal static void Bind (IntPtr handle, IJavaPeerable peer)
 		{
 			lock (gate) {
-				var id = (int) (long) handle;
+				var id = (int) handle;
 				if (id <= 0 || id >= objects.Count)
 					return;
 				var o = objects [id];
@@ -427,12 +427,6 @@ namespace Java.Interop {
 			return null;
 		}
 
-		static (string Name, string Sig) SplitKey (string key)
-		{
-			int dot = key.IndexOf ('.');
-			return (key.Substring (0, dot), key.Substring (dot + 1));
-		}
-
 		// Arguments and results
 
 		internal static unsafe object? [] Decode (List<string> args, JniArgumentValue* values)
@@ -501,8 +495,6 @@ namespace Java.Interop {
 
 		static void ExceptionDispatchInfoThrow (System.Exception e) => System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture (e).Throw ();
 
-		static Type TypeOf (object target) => target is java.lang.Class c ? c.JavaType! : target.GetType ();
-
 		// C# -> Java
 
 		/// <summary>Calls a Java-side member by its key "name.(args)ret" on an object (or a class, for statics).</summary>
@@ -551,13 +543,13 @@ namespace Java.Interop {
 		static (string, string) Method (IntPtr id)
 		{
 			lock (gate)
-				return methods [(int) (long) id];
+				return methods [(int) id];
 		}
 
 		/// <summary>The Java-side field (or property) a key "name.desc" names, and the object it is read on.</summary>
 		static (MemberInfo Member, object? On) Field (IntPtr self, string key, bool isStatic)
 		{
-			var (name, desc) = SplitKey (key);
+			var (name, desc) = JniPeerMembers.Split (key);
 			var target = Get (self) ?? throw Fail (new java.lang.NullPointerException (name));
 			var type = isStatic ? ((java.lang.Class) target).JavaType : target.GetType ();
 			var f = type == null ? null : FindField (type, name, desc, isStatic);

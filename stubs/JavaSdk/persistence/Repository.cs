@@ -268,7 +268,7 @@ namespace com.zenteza.warren.persistence {
 		/// <summary>The number of vision data rows after the given time.</summary>
 		public FutureResult getVisionAggregationInfo (long after)
 		{
-			return submit (() => (object) rows (typeof (VisionData)).Count (r => r.Values.GetAsLong ("timestamp") > after));
+			return submit (() => rows (typeof (VisionData)).Count (r => r.Values.GetAsLong ("timestamp") > after));
 		}
 
 		/// <summary>Keeps the newest size rows of vision data.</summary>
