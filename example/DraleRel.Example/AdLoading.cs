@@ -65,7 +65,7 @@ static partial class Jobs {
 		Console.WriteLine ($"Ad loading: after Clear, IsLoading: {loader.IsLoading ("valid-placement")}");
 		var adRow = new ContentValues ();
 		adRow.Put ("item_id", "ad-7");
-		adRow.Put ("state", 1);
+		adRow.Put ("state", com.zenteza.warren.model.Advertisement.READY);
 		var ad = new AdvertisementDBAdapter ().FromContentValues (adRow);
 		var folder = (Java.IO.File) repository.GetAdvertisementAssetDirectory ("ad-7").Get ();
 		File.WriteAllText (Path.Combine (folder.Path, "index.html"), "<html></html>");

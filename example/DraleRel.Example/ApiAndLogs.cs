@@ -10,7 +10,6 @@ static partial class Jobs {
 	public static void ApiAndLogs ()
 	{
 		// The host's part: the back-end stand-in on this machine, and the objects only Java makes.
-		JavaVM.Start ();
 		using var backend = new AdBackend ();
 		var context = Android.App.Application.Context;
 		var client = JavaVM.Wrap<ZentezaApiClient> (new com.zenteza.warren.ZentezaApiClient (backend.Url))!;

@@ -59,8 +59,8 @@ static partial class Jobs {
 		var adRow = new ContentValues ();
 		adRow.Put ("item_id", "ad-7");
 		adRow.Put ("placement_id", "P7");
-		adRow.Put ("state", 1);
-		adRow.Put ("ad_type", 0);
+		adRow.Put ("state", com.zenteza.warren.model.Advertisement.READY);
+		adRow.Put ("ad_type", com.zenteza.warren.AdPresentationFactory.TYPE_LOCAL);
 		var ad = new AdvertisementDBAdapter ().FromContentValues (adRow);
 		var placementRow = new ContentValues ();
 		placementRow.Put ("item_id", "P7");

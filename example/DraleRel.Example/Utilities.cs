@@ -16,7 +16,7 @@ static partial class Jobs {
 
 	public static void Utilities ()
 	{
-		// 1. File utilities
+		// File utilities
 		var dir = Path.Combine (Path.GetTempPath (), "drale-example-" + Environment.ProcessId);
 		Directory.CreateDirectory (dir);
 		FileUtility.WriteMap (Path.Combine (dir, "map"), new Dictionary<string, string> { ["placement"] = "home" });
@@ -39,7 +39,7 @@ static partial class Jobs {
 		FileUtility.Delete (new Java.IO.File (dir));
 		Console.WriteLine ($"Deleted: {!Directory.Exists (dir)}");
 
-		// 2. Scheduling
+		// Scheduling
 		var scheduler = new HandlerScheduler ();
 		var ran = new List<string> ();
 		scheduler.Schedule (new Runnable (() => ran.Add ("kept")), "kept", 50);
@@ -58,7 +58,7 @@ static partial class Jobs {
 		done.Wait (5000);
 		Console.WriteLine ($"IsMainThread here: {ThreadUtil.IsMainThread}, on the IO executor: {onMain}");
 
-		// 3. Enums and errors
+		// Enums and errors
 		Console.WriteLine ($"Position.Values: {string.Join (", ", Position.Values ().Select (p => p.ToString ()))}");
 		Console.WriteLine ($"PlayerState.ValueOf(\"EXPANDED\") == PlayerState.Expanded: {PlayerState.ValueOf ("EXPANDED") == PlayerState.Expanded}");
 		try {

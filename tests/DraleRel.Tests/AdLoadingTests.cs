@@ -97,7 +97,7 @@ namespace DraleRel.Tests {
 
 			// An ad renders once its asset folder holds files, and plays once it is also READY.
 			var ads = new AdvertisementDBAdapter ();
-			var ready = ads.FromContentValues (TestApp.Values (("item_id", "loader-ad"), ("state", 1)));
+			var ready = ads.FromContentValues (TestApp.Values (("item_id", "loader-ad"), ("state", com.zenteza.warren.model.Advertisement.READY)));
 			var fresh = ads.FromContentValues (TestApp.Values (("item_id", "loader-ad"), ("state", 0)));
 			Assert.False (loader.CanRenderAd (ready));
 			var folder = (Java.IO.File) repository.GetAdvertisementAssetDirectory ("loader-ad").Get ();

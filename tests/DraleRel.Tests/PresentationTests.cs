@@ -49,7 +49,7 @@ namespace DraleRel.Tests {
 		static Repository NewRepository (out Advertisement ad, out Placement placement)
 		{
 			var repository = TestApp.NewRepository ();
-			ad = new AdvertisementDBAdapter ().FromContentValues (TestApp.Values (("item_id", "ad-1"), ("placement_id", "P1"), ("state", 1), ("ad_type", 0)));
+			ad = new AdvertisementDBAdapter ().FromContentValues (TestApp.Values (("item_id", "ad-1"), ("placement_id", "P1"), ("state", com.zenteza.warren.model.Advertisement.READY), ("ad_type", com.zenteza.warren.AdPresentationFactory.TYPE_LOCAL)));
 			placement = new PlacementDBAdapter ().FromContentValues (TestApp.Values (("item_id", "P1")));
 			repository.Save (ad);
 			repository.SetValidPlacements (new [] { placement });
